@@ -1725,7 +1725,7 @@ namespace CreateFile
             return errormessage;
         }
         /// <summary>
-        /// Lists events as 10-column rows: number 1, date 4, type 5. An empty list leaves only the
+        /// Lists events as 10-column rows: number 1, date and time 4, type 5. An empty list leaves only the
         /// title row.
         /// </summary>
         private void EventList(ref ExcelWorksheet worksheet, ref int row, List<Event> _event)
@@ -1736,7 +1736,7 @@ namespace CreateFile
             {
                 row++;
                 DataFill(ref worksheet, ref row, 1, "" + (++counting) + "", "N");
-                DataFill(ref worksheet, ref row, 4, item.Date.PresentString.ToString() + item.Date.PresentString.ToString() + "", "N");
+                DataFill(ref worksheet, ref row, 4, item.Date.PresentString.ToString() + " " + item.Time.PresentString.ToString() + "", "N");
                 DataFill(ref worksheet, ref row, 5, item.type.PresentString.ToString() + "", "N");
             }
         }
@@ -1751,7 +1751,7 @@ namespace CreateFile
             {
                 row++;
                 DataFill(ref worksheet, ref row, 1, "" + (++counting) + "", "N");
-                DataFill(ref worksheet, ref row, 4, item.Date.PresentString.ToString() + item.Date.PresentString.ToString() + "", "N");
+                DataFill(ref worksheet, ref row, 4, item.Date.PresentString.ToString() + " " + item.Time.PresentString.ToString() + "", "N");
                 DataFill(ref worksheet, ref row, 5, item.type.PresentString.ToString() + "", "N");
             }
         }
