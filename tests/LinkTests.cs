@@ -236,6 +236,8 @@ namespace DGC.Tests
             {
                 Communication.Close();
                 socat.Kill();
+                File.Delete(Port);
+                File.Delete(far);
             }
         }
     }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Timers;
 using System.Security.AccessControl;
-using FileOpenRptEventNmsp;
 using System.Diagnostics.Eventing.Reader;
 using V_DC_202x_V_1_0;
 
@@ -66,7 +65,7 @@ namespace V_DC_202x_V_1_0
                 if (this.chk_HWT_SENSOR_TYPE.Checked)
                 {
                     this.Edit_HWT_SENSOR_TYPE.Enabled = false;
-                    this.Edit_HWT_SENSOR_TYPE.SelectedIndex = 65535;
+                    this.Edit_HWT_SENSOR_TYPE.SelectedIndex = -1;
                     this.Edit_HWT_SENSOR_TYPE.BackColor = Color.Bisque;
                     this.HWTpanel6.Visible = false;
                 }
@@ -107,7 +106,7 @@ namespace V_DC_202x_V_1_0
                 if (this.chk_FUEL_SENSOR_TYPE.Checked)
                 {
                     this.Edit_FUEL_SENSOR_TYPE.Enabled = false;
-                    this.Edit_FUEL_SENSOR_TYPE.SelectedIndex = 65535;
+                    this.Edit_FUEL_SENSOR_TYPE.SelectedIndex = -1;
                     this.Edit_FUEL_SENSOR_TYPE.BackColor = Color.Bisque;
                     this.Fuelpanel5.Visible = false;
                 }
@@ -146,7 +145,7 @@ namespace V_DC_202x_V_1_0
                 if (this.chk_LLOP_SENSOR_TYPE.Checked)
                 {
                     this.Edit_LLOP_SENSOR_TYPE.Enabled = false;
-                    this.Edit_LLOP_SENSOR_TYPE.SelectedIndex = 65535;
+                    this.Edit_LLOP_SENSOR_TYPE.SelectedIndex = -1;
                     this.Edit_LLOP_SENSOR_TYPE.BackColor = Color.Bisque;
                 }
                 else

@@ -11,7 +11,6 @@ namespace V_DC_202x_V_1_0
 {
     public partial class FrmMain : Form
     {
-        private delegate string _DeviceSetting_1_08(ref Device_parameter.EditClass_1_08 _edit, int selopt);
         /// <summary>
         /// Moves every configuration value between the device-settings record and the edit
         /// controls. selopt 0 runs the Fill_ calls and selopt 1 runs the Get_ calls; any other

@@ -38,7 +38,7 @@ namespace V_DC_202x_V_1_0
             else
             {
                 _edit_1.Edit_GEN_UNDER_RPM.Fill_enable(Edit_GEN_UNDER_RPM);
-                _edit_1.Edit_GEN_RPM_DELAY.Fill_disable(Edit_GEN_RPM_DELAY,0);
+                _edit_1.Edit_GEN_RPM_DELAY.Fill_enable(Edit_GEN_RPM_DELAY);
                 chk.BackColor = Color.Transparent;
                 chk.ForeColor = Color.Black;
             }

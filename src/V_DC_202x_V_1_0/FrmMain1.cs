@@ -23,13 +23,13 @@ namespace V_DC_202x_V_1_0
 				{
 					// OR with 128 sets bit 7 and keeps bits 0 to 6, for example RW 0x05 becomes
 					// 0x85. Setting it again leaves it unchanged, so repeated ticks are harmless.
-					ep.FAN_CUR_HIGH.RW = (byte)(ep.FAN_CUR_HIGH.RW | 128);
+					ep.Edit_FAN_CUR_HIGH.RW = (byte)(ep.Edit_FAN_CUR_HIGH.RW | 128);
 				}
 				else
 				{
 					// AND with 127 clears only bit 7, for example RW 0x85 becomes 0x05 and 0x05
 					// stays 0x05.
-					ep.FAN_CUR_HIGH.RW = (byte)(ep.FAN_CUR_HIGH.RW & 127);
+					ep.Edit_FAN_CUR_HIGH.RW = (byte)(ep.Edit_FAN_CUR_HIGH.RW & 127);
 				}
 			};
 			this.Edit_FAN_CUR_HIGH.TextChanged += delegate(object sender, EventArgs e)
@@ -59,11 +59,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.HWT_SENSOR_TYPE.RW = (byte)(ep.HWT_SENSOR_TYPE.RW | 128);
+					ep.Edit_HWT_SENSOR_TYPE.RW = (byte)(ep.Edit_HWT_SENSOR_TYPE.RW | 128);
 				}
 				else
 				{
-					ep.HWT_SENSOR_TYPE.RW = (byte)(ep.HWT_SENSOR_TYPE.RW & 127);
+					ep.Edit_HWT_SENSOR_TYPE.RW = (byte)(ep.Edit_HWT_SENSOR_TYPE.RW & 127);
 				}
 			};
 			this.Edit_HWT_SENSOR_TYPE.SelectedIndexChanged += delegate(object sender, EventArgs e)
@@ -98,11 +98,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.FUEL_SENSOR_TYPE.RW = (byte)(ep.FUEL_SENSOR_TYPE.RW | 128);
+					ep.Edit_FUEL_SENSOR_TYPE.RW = (byte)(ep.Edit_FUEL_SENSOR_TYPE.RW | 128);
 				}
 				else
 				{
-					ep.FUEL_SENSOR_TYPE.RW = (byte)(ep.FUEL_SENSOR_TYPE.RW & 127);
+					ep.Edit_FUEL_SENSOR_TYPE.RW = (byte)(ep.Edit_FUEL_SENSOR_TYPE.RW & 127);
 				}
 			};
 			this.Edit_FUEL_SENSOR_TYPE.SelectedIndexChanged += delegate(object sender, EventArgs e)
@@ -133,11 +133,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.LLOP_SENSOR_TYPE.RW = (byte)(ep.LLOP_SENSOR_TYPE.RW | 128);
+					ep.Edit_LLOP_SENSOR_TYPE.RW = (byte)(ep.Edit_LLOP_SENSOR_TYPE.RW | 128);
 				}
 				else
 				{
-					ep.LLOP_SENSOR_TYPE.RW = (byte)(ep.LLOP_SENSOR_TYPE.RW & 127);
+					ep.Edit_LLOP_SENSOR_TYPE.RW = (byte)(ep.Edit_LLOP_SENSOR_TYPE.RW & 127);
 				}
 			};
 			this.Edit_LLOP_SENSOR_TYPE.SelectedIndexChanged += delegate(object sender, EventArgs e)
@@ -183,11 +183,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.GEN_OVER_RPM.RW = (byte)(ep.GEN_OVER_RPM.RW | 128);
+					ep.Edit_GEN_OVER_RPM.RW = (byte)(ep.Edit_GEN_OVER_RPM.RW | 128);
 				}
 				else
 				{
-					ep.GEN_OVER_RPM.RW = (byte)(ep.GEN_OVER_RPM.RW & 127);
+					ep.Edit_GEN_OVER_RPM.RW = (byte)(ep.Edit_GEN_OVER_RPM.RW & 127);
 				}
 			};
 			// A later edit here can re-tick or untick chk_GEN_OVER_RPM regardless of the MPU
@@ -211,11 +211,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.GEN_UNDER_RPM.RW = (byte)(ep.GEN_UNDER_RPM.RW | 128);
+					ep.Edit_GEN_UNDER_RPM.RW = (byte)(ep.Edit_GEN_UNDER_RPM.RW | 128);
 				}
 				else
 				{
-					ep.GEN_UNDER_RPM.RW = (byte)(ep.GEN_UNDER_RPM.RW & 127);
+					ep.Edit_GEN_UNDER_RPM.RW = (byte)(ep.Edit_GEN_UNDER_RPM.RW & 127);
 				}
 			};
 			// Like the over RPM field, this can override the state set from Edit_MPU_EN_DN.
@@ -232,19 +232,18 @@ namespace V_DC_202x_V_1_0
 					this.chk_GEN_UNDER_RPM.Checked = false;
 				}
 			};
-			// The tick box chk_GEN_CUR_UNBALANCE writes to ep.GEN_C_UNBALANCE. The two names
-			// differ but belong to the same setting.
+			// The tick box chk_GEN_CUR_UNBALANCE writes to ep.Edit_GEN_CUR_UNBALANCE.
 			this.chk_GEN_CUR_UNBALANCE.CheckedChanged += delegate(object sender, EventArgs e)
 			{
 				bool isChecked = this.chk_GEN_CUR_UNBALANCE.Checked;
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.GEN_C_UNBALANCE.RW = (byte)(ep.GEN_C_UNBALANCE.RW | 128);
+					ep.Edit_GEN_CUR_UNBALANCE.RW = (byte)(ep.Edit_GEN_CUR_UNBALANCE.RW | 128);
 				}
 				else
 				{
-					ep.GEN_C_UNBALANCE.RW = (byte)(ep.GEN_C_UNBALANCE.RW & 127);
+					ep.Edit_GEN_CUR_UNBALANCE.RW = (byte)(ep.Edit_GEN_CUR_UNBALANCE.RW & 127);
 				}
 			};
 			// The edit field Edit_GEN_CUR_UNBALANCE feeds the tick box that drives
@@ -268,11 +267,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.GEN_C_DIS_ALT_VOL.RW = (byte)(ep.GEN_C_DIS_ALT_VOL.RW | 128);
+					ep.Edit_GEN_C_DIS_ALT_VOL.RW = (byte)(ep.Edit_GEN_C_DIS_ALT_VOL.RW | 128);
 				}
 				else
 				{
-					ep.GEN_C_DIS_ALT_VOL.RW = (byte)(ep.GEN_C_DIS_ALT_VOL.RW & 127);
+					ep.Edit_GEN_C_DIS_ALT_VOL.RW = (byte)(ep.Edit_GEN_C_DIS_ALT_VOL.RW & 127);
 				}
 			};
 			this.Edit_GEN_C_DIS_ALT_VOL.TextChanged += delegate(object sender, EventArgs e)
@@ -295,11 +294,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.CHOKE_PRE_TIME.RW = (byte)(ep.CHOKE_PRE_TIME.RW | 128);
+					ep.Edit_CHOKE_PRE_TIME.RW = (byte)(ep.Edit_CHOKE_PRE_TIME.RW | 128);
 				}
 				else
 				{
-					ep.CHOKE_PRE_TIME.RW = (byte)(ep.CHOKE_PRE_TIME.RW & 127);
+					ep.Edit_CHOKE_PRE_TIME.RW = (byte)(ep.Edit_CHOKE_PRE_TIME.RW & 127);
 				}
 			};
 			this.Edit_CHOKE_PRE_TIME.TextChanged += delegate(object sender, EventArgs e)
@@ -321,11 +320,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.CHOKE_POST_TIME.RW = (byte)(ep.CHOKE_POST_TIME.RW | 128);
+					ep.Edit_CHOKE_POST_TIME.RW = (byte)(ep.Edit_CHOKE_POST_TIME.RW | 128);
 				}
 				else
 				{
-					ep.CHOKE_POST_TIME.RW = (byte)(ep.CHOKE_POST_TIME.RW & 127);
+					ep.Edit_CHOKE_POST_TIME.RW = (byte)(ep.Edit_CHOKE_POST_TIME.RW & 127);
 				}
 			};
 			this.Edit_CHOKE_POST_TIME.TextChanged += delegate(object sender, EventArgs e)
@@ -347,11 +346,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.PUMP_PRE_START_TIME.RW = (byte)(ep.PUMP_PRE_START_TIME.RW | 128);
+					ep.Edit_PUMP_PRE_START_TIME.RW = (byte)(ep.Edit_PUMP_PRE_START_TIME.RW | 128);
 				}
 				else
 				{
-					ep.PUMP_PRE_START_TIME.RW = (byte)(ep.PUMP_PRE_START_TIME.RW & 127);
+					ep.Edit_PUMP_PRE_START_TIME.RW = (byte)(ep.Edit_PUMP_PRE_START_TIME.RW & 127);
 				}
 			};
 			this.Edit_PUMP_PRE_START_TIME.TextChanged += delegate(object sender, EventArgs e)
@@ -375,11 +374,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.MAINS_OVER_FREQ.RW = (byte)(ep.MAINS_OVER_FREQ.RW | 128);
+					ep.Edit_MAINS_OVER_FREQ.RW = (byte)(ep.Edit_MAINS_OVER_FREQ.RW | 128);
 				}
 				else
 				{
-					ep.MAINS_OVER_FREQ.RW = (byte)(ep.MAINS_OVER_FREQ.RW & 127);
+					ep.Edit_MAINS_OVER_FREQ.RW = (byte)(ep.Edit_MAINS_OVER_FREQ.RW & 127);
 				}
 			};
 			this.Edit_MAINS_OVER_FREQ.TextChanged += delegate(object sender, EventArgs e)
@@ -401,11 +400,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.MAINS_UNDER_FREQ.RW = (byte)(ep.MAINS_UNDER_FREQ.RW | 128);
+					ep.Edit_MAINS_UNDER_FREQ.RW = (byte)(ep.Edit_MAINS_UNDER_FREQ.RW | 128);
 				}
 				else
 				{
-					ep.MAINS_UNDER_FREQ.RW = (byte)(ep.MAINS_UNDER_FREQ.RW & 127);
+					ep.Edit_MAINS_UNDER_FREQ.RW = (byte)(ep.Edit_MAINS_UNDER_FREQ.RW & 127);
 				}
 			};
 			this.Edit_MAINS_UNDER_FREQ.TextChanged += delegate(object sender, EventArgs e)
@@ -427,11 +426,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.MAINS_VOL_UNBALANCE.RW = (byte)(ep.MAINS_VOL_UNBALANCE.RW | 128);
+					ep.Edit_MAINS_VOL_UNBALANCE.RW = (byte)(ep.Edit_MAINS_VOL_UNBALANCE.RW | 128);
 				}
 				else
 				{
-					ep.MAINS_VOL_UNBALANCE.RW = (byte)(ep.MAINS_VOL_UNBALANCE.RW & 127);
+					ep.Edit_MAINS_VOL_UNBALANCE.RW = (byte)(ep.Edit_MAINS_VOL_UNBALANCE.RW & 127);
 				}
 			};
 			this.Edit_MAINS_VOL_UNBALANCE.TextChanged += delegate(object sender, EventArgs e)
@@ -453,11 +452,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.MAINS_PH_SEQ_DELAY.RW = (byte)(ep.MAINS_PH_SEQ_DELAY.RW | 128);
+					ep.Edit_MAINS_PH_SEQ_DELAY.RW = (byte)(ep.Edit_MAINS_PH_SEQ_DELAY.RW | 128);
 				}
 				else
 				{
-					ep.MAINS_PH_SEQ_DELAY.RW = (byte)(ep.MAINS_PH_SEQ_DELAY.RW & 127);
+					ep.Edit_MAINS_PH_SEQ_DELAY.RW = (byte)(ep.Edit_MAINS_PH_SEQ_DELAY.RW & 127);
 				}
 			};
 			this.Edit_MAINS_PH_SEQ_DELAY.TextChanged += delegate(object sender, EventArgs e)
@@ -479,11 +478,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.MAINS_OC.RW = (byte)(ep.MAINS_OC.RW | 128);
+					ep.Edit_MAINS_OC.RW = (byte)(ep.Edit_MAINS_OC.RW | 128);
 				}
 				else
 				{
-					ep.MAINS_OC.RW = (byte)(ep.MAINS_OC.RW & 127);
+					ep.Edit_MAINS_OC.RW = (byte)(ep.Edit_MAINS_OC.RW & 127);
 				}
 			};
 			this.Edit_MAINS_OC.TextChanged += delegate(object sender, EventArgs e)
@@ -507,11 +506,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.FUEL_LEVEL_WARN.RW = (byte)(ep.FUEL_LEVEL_WARN.RW | 128);
+					ep.Edit_FUEL_LEVEL_WARN.RW = (byte)(ep.Edit_FUEL_LEVEL_WARN.RW | 128);
 				}
 				else
 				{
-					ep.FUEL_LEVEL_WARN.RW = (byte)(ep.FUEL_LEVEL_WARN.RW & 127);
+					ep.Edit_FUEL_LEVEL_WARN.RW = (byte)(ep.Edit_FUEL_LEVEL_WARN.RW & 127);
 				}
 			};
 			this.Edit_FUEL_LEVEL_WARN.TextChanged += delegate(object sender, EventArgs e)
@@ -533,11 +532,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.FUEL_LEVEL_TRIP.RW = (byte)(ep.FUEL_LEVEL_TRIP.RW | 128);
+					ep.Edit_FUEL_LEVEL_TRIP.RW = (byte)(ep.Edit_FUEL_LEVEL_TRIP.RW | 128);
 				}
 				else
 				{
-					ep.FUEL_LEVEL_TRIP.RW = (byte)(ep.FUEL_LEVEL_TRIP.RW & 127);
+					ep.Edit_FUEL_LEVEL_TRIP.RW = (byte)(ep.Edit_FUEL_LEVEL_TRIP.RW & 127);
 				}
 			};
 			this.Edit_FUEL_LEVEL_TRIP.TextChanged += delegate(object sender, EventArgs e)
@@ -559,11 +558,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.LLOP_LOW_TRIP.RW = (byte)(ep.LLOP_LOW_TRIP.RW | 128);
+					ep.Edit_LLOP_LOW_TRIP.RW = (byte)(ep.Edit_LLOP_LOW_TRIP.RW | 128);
 				}
 				else
 				{
-					ep.LLOP_LOW_TRIP.RW = (byte)(ep.LLOP_LOW_TRIP.RW & 127);
+					ep.Edit_LLOP_LOW_TRIP.RW = (byte)(ep.Edit_LLOP_LOW_TRIP.RW & 127);
 				}
 			};
 			this.Edit_LLOP_LOW_TRIP.TextChanged += delegate(object sender, EventArgs e)
@@ -587,11 +586,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.HWT_HIGH_TEMP.RW = (byte)(ep.HWT_HIGH_TEMP.RW | 128);
+					ep.Edit_HWT_HIGH_TEMP.RW = (byte)(ep.Edit_HWT_HIGH_TEMP.RW | 128);
 				}
 				else
 				{
-					ep.HWT_HIGH_TEMP.RW = (byte)(ep.HWT_HIGH_TEMP.RW & 127);
+					ep.Edit_HWT_HIGH_TEMP.RW = (byte)(ep.Edit_HWT_HIGH_TEMP.RW & 127);
 				}
 			};
 			this.Edit_HWT_HIGH_TEMP.TextChanged += delegate(object sender, EventArgs e)
@@ -613,11 +612,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.OIL_HIGH_TEMP.RW = (byte)(ep.OIL_HIGH_TEMP.RW | 128);
+					ep.Edit_OIL_HIGH_TEMP.RW = (byte)(ep.Edit_OIL_HIGH_TEMP.RW | 128);
 				}
 				else
 				{
-					ep.OIL_HIGH_TEMP.RW = (byte)(ep.OIL_HIGH_TEMP.RW & 127);
+					ep.Edit_OIL_HIGH_TEMP.RW = (byte)(ep.Edit_OIL_HIGH_TEMP.RW & 127);
 				}
 			};
 			this.Edit_OIL_HIGH_TEMP.TextChanged += delegate(object sender, EventArgs e)
@@ -639,11 +638,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.CHARGING_VOL.RW = (byte)(ep.CHARGING_VOL.RW | 128);
+					ep.Edit_CHARGING_VOL.RW = (byte)(ep.Edit_CHARGING_VOL.RW | 128);
 				}
 				else
 				{
-					ep.CHARGING_VOL.RW = (byte)(ep.CHARGING_VOL.RW & 127);
+					ep.Edit_CHARGING_VOL.RW = (byte)(ep.Edit_CHARGING_VOL.RW & 127);
 				}
 			};
 			this.Edit_CHARGING_VOL.TextChanged += delegate(object sender, EventArgs e)
@@ -667,11 +666,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.BATT_UNDER_VOL.RW = (byte)(ep.BATT_UNDER_VOL.RW | 128);
+					ep.Edit_BATT_UNDER_VOL.RW = (byte)(ep.Edit_BATT_UNDER_VOL.RW | 128);
 				}
 				else
 				{
-					ep.BATT_UNDER_VOL.RW = (byte)(ep.BATT_UNDER_VOL.RW & 127);
+					ep.Edit_BATT_UNDER_VOL.RW = (byte)(ep.Edit_BATT_UNDER_VOL.RW & 127);
 				}
 			};
 			this.Edit_BATT_UNDER_VOL.TextChanged += delegate(object sender, EventArgs e)
@@ -693,11 +692,11 @@ namespace V_DC_202x_V_1_0
 				bool flag = isChecked;
 				if (flag)
 				{
-					ep.BATT_OVER_VOL.RW = (byte)(ep.BATT_OVER_VOL.RW | 128);
+					ep.Edit_BATT_OVER_VOL.RW = (byte)(ep.Edit_BATT_OVER_VOL.RW | 128);
 				}
 				else
 				{
-					ep.BATT_OVER_VOL.RW = (byte)(ep.BATT_OVER_VOL.RW & 127);
+					ep.Edit_BATT_OVER_VOL.RW = (byte)(ep.Edit_BATT_OVER_VOL.RW & 127);
 				}
 			};
 			this.Edit_BATT_OVER_VOL.TextChanged += delegate(object sender, EventArgs e)
