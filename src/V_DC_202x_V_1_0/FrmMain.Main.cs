@@ -105,6 +105,21 @@ namespace V_DC_202x_V_1_0
         }
 
         /// <summary>
+        /// Runs a device call off the UI thread inside the busy state; its message, or done when
+        /// it returns "", goes to the status line.
+        /// </summary>
+        private void DeviceJob(Func<string> call, string done)
+        {
+            Background(() =>
+            {
+                ForStillworking(1);
+                string msg = call();
+                Status(msg == "" ? done : msg);
+                ForStillworking(0);
+            });
+        }
+
+        /// <summary>
         /// Reads product and version and picks the settings layout: a version in DGC_Version_List
         /// uses the 1.05 layout, any other the 1.08 layout.
         /// </summary>
@@ -338,9 +353,8 @@ namespace V_DC_202x_V_1_0
         #region Edit setting (J4-J9)
         private void edit_btnImport_Click(object sender, EventArgs e)
         {
-            Background(() =>
+            DeviceJob(() =>
             {
-                ForStillworking(1);
                 string msg = FetchDeviceInfo();
                 if (msg == "" && _version.DGC_V_1_05 == 1)
                 {
@@ -354,16 +368,14 @@ namespace V_DC_202x_V_1_0
                     msg = SelOption == 0 ? _UsbClass.Setting_Import(ref edit) : _Rs485Class.Setting_Import(ref edit);
                     if (msg == "") msg = DeviceSetting_1_08(ref edit, 0);
                 }
-                Status(msg == "" ? "Successfully Read from Device." : msg);
-                ForStillworking(0);
-            });
+                return msg;
+            }, "Successfully Read from Device.");
         }
 
         private void Edit_btnupload_Click(object sender, EventArgs e)
         {
-            Background(() =>
+            DeviceJob(() =>
             {
-                ForStillworking(1);
                 string msg;
                 if (_version.DGC_V_1_05 == 1)
                 {
@@ -379,9 +391,8 @@ namespace V_DC_202x_V_1_0
                 }
                 else
                     msg = "Please connect device. or select existing file";
-                Status(msg == "" ? "Successfully Updated in Device." : msg);
-                ForStillworking(0);
-            });
+                return msg;
+            }, "Successfully Updated in Device.");
         }
 
         private void Edit_btnSaveinPC_Click(object sender, EventArgs e)
@@ -446,28 +457,22 @@ namespace V_DC_202x_V_1_0
 
         private void fault_btnread_Click(object sender, EventArgs e)
         {
-            Background(() =>
+            DeviceJob(() =>
             {
-                ForStillworking(1);
                 List<Device_parameter.fault> list = new List<Device_parameter.fault>();
                 string msg = SelOption == 0 ? _UsbClass.FaultList(ref list) : _Rs485Class.FaultList(ref list);
-                if (msg == "") msg = FaultFill(list);
-                Status(msg == "" ? "Fault history read" : msg);
-                ForStillworking(0);
-            });
+                return msg == "" ? FaultFill(list) : msg;
+            }, "Fault history read");
         }
 
         private void Event_btnread_Click(object sender, EventArgs e)
         {
-            Background(() =>
+            DeviceJob(() =>
             {
-                ForStillworking(1);
                 List<Device_parameter.Event> list = new List<Device_parameter.Event>();
                 string msg = SelOption == 0 ? _UsbClass.EventList(ref list) : _Rs485Class.EventList(ref list);
-                if (msg == "") msg = EventFill(list);
-                Status(msg == "" ? "Event history read" : msg);
-                ForStillworking(0);
-            });
+                return msg == "" ? EventFill(list) : msg;
+            }, "Event history read");
         }
 
         /// <summary>
@@ -487,28 +492,20 @@ namespace V_DC_202x_V_1_0
         #region Clock, password, operation, device details (J12-J17)
         private void RTCnPass_Buttonread_Click(object sender, EventArgs e)
         {
-            Background(() =>
+            DeviceJob(() =>
             {
-                ForStillworking(1);
                 Device_parameter.RTC rtc = new Device_parameter.RTC();
                 string msg = SelOption == 0 ? _UsbClass.RTC_Import(ref rtc) : _Rs485Class.RTC_Import(ref rtc);
-                if (msg == "") msg = RTC_GET_Set(ref rtc, 0);
-                Status(msg == "" ? "Controller clock read" : msg);
-                ForStillworking(0);
-            });
+                return msg == "" ? RTC_GET_Set(ref rtc, 0) : msg;
+            }, "Controller clock read");
         }
 
         private void RTCnPass_btnSystemsettimne_Click(object sender, EventArgs e)
         {
-            Background(() =>
-            {
-                ForStillworking(1);
-                Device_parameter.RTC rtc = new Device_parameter.RTC();
-                string msg = RTC_GET_Set(ref rtc, 1);
-                if (msg == "") msg = SelOption == 0 ? _UsbClass.RTC_Upload(rtc) : _Rs485Class.RTC_Upload(rtc);
-                Status(msg == "" ? "Controller clock set to " + rtc.DATE.PresentString + " " + rtc.Time.PresentString : msg);
-                ForStillworking(0);
-            });
+            Device_parameter.RTC rtc = new Device_parameter.RTC();
+            RTC_GET_Set(ref rtc, 1);
+            DeviceJob(() => SelOption == 0 ? _UsbClass.RTC_Upload(rtc) : _Rs485Class.RTC_Upload(rtc),
+                "Controller clock set to " + rtc.DATE.PresentString + " " + rtc.Time.PresentString);
         }
 
         private void rtc_Btn_clearall_Click(object sender, EventArgs e)
@@ -520,16 +517,13 @@ namespace V_DC_202x_V_1_0
 
         private void pass_btn_update_Click(object sender, EventArgs e)
         {
-            Background(() =>
+            DeviceJob(() =>
             {
-                ForStillworking(1);
                 Device_parameter.Password pass = new Device_parameter.Password();
                 string msg = Password_GET_Set(ref pass, 1);
-                if (msg == "")
-                    msg = SelOption == 0 ? _UsbClass.Password_Upload(pass) : "The password cannot be changed over the RS485 cable; nothing was sent";
-                Status(msg == "" ? "Password changed" : msg);
-                ForStillworking(0);
-            });
+                if (msg != "") return msg;
+                return SelOption == 0 ? _UsbClass.Password_Upload(pass) : "The password cannot be changed over the RS485 cable; nothing was sent";
+            }, "Password changed");
         }
 
         /// <summary>
@@ -537,13 +531,7 @@ namespace V_DC_202x_V_1_0
         /// </summary>
         private void Operate(int term, string done)
         {
-            Background(() =>
-            {
-                ForStillworking(1);
-                string msg = SelOption == 1 ? _Rs485Class.OperationMode(term) : "Operating commands need the RS485 cable; nothing was sent";
-                Status(msg == "" ? done : msg);
-                ForStillworking(0);
-            });
+            DeviceJob(() => SelOption == 1 ? _Rs485Class.OperationMode(term) : "Operating commands need the RS485 cable; nothing was sent", done);
         }
 
         private void op_auto_Mode_Click(object sender, EventArgs e) { Operate(1, "Auto mode sent"); }
@@ -554,17 +542,14 @@ namespace V_DC_202x_V_1_0
 
         private void divconfg_btn_import_Click(object sender, EventArgs e)
         {
-            Background(() =>
+            DeviceJob(() =>
             {
-                ForStillworking(1);
                 Device_parameter.Device_detail det = new Device_parameter.Device_detail();
                 string msg = "";
                 for (int pos = 1; pos <= 4 && msg == ""; pos++)
                     msg = SelOption == 0 ? _UsbClass.Device_details_Import(ref det, pos) : _Rs485Class.Device_details_Import(ref det, pos);
-                if (msg == "") msg = Device_Detail(ref det, 0);
-                Status(msg == "" ? "Device details read" : msg);
-                ForStillworking(0);
-            });
+                return msg == "" ? Device_Detail(ref det, 0) : msg;
+            }, "Device details read");
         }
 
         /// <summary>
@@ -572,15 +557,10 @@ namespace V_DC_202x_V_1_0
         /// </summary>
         private void UpdateDeviceDetail(int opt)
         {
-            Background(() =>
-            {
-                ForStillworking(1);
-                Device_parameter.Device_detail det = new Device_parameter.Device_detail();
-                string msg = Device_Detail(ref det, 1);
-                if (msg == "") msg = SelOption == 0 ? _UsbClass.Device_Details_update(det, opt) : _Rs485Class.Device_Details_update(det, opt);
-                Status(msg == "" ? (opt == 3 ? "Location updated" : "Serial number updated") : msg);
-                ForStillworking(0);
-            });
+            Device_parameter.Device_detail det = new Device_parameter.Device_detail();
+            Device_Detail(ref det, 1);
+            DeviceJob(() => SelOption == 0 ? _UsbClass.Device_Details_update(det, opt) : _Rs485Class.Device_Details_update(det, opt),
+                opt == 3 ? "Location updated" : "Serial number updated");
         }
 
         private void divconfg_btn_Update_Click(object sender, EventArgs e) { UpdateDeviceDetail(3); }
