@@ -6,10 +6,12 @@ set -u
 top=$(cd "$(dirname "$0")" && pwd)
 cd "$top" || exit 2
 dotnet build src/DGC.csproj -nologo -v q -clp:NoSummary || exit 1
-stubs/start.sh "${1:-1.08}" /dev/ttyUSB90 /dev/ttyUSB91 &
+log=${TMPDIR:-/tmp}/dgc-standin.log
+stubs/start.sh "${1:-1.08}" /dev/ttyUSB90 /dev/ttyUSB91 > "$log" 2>&1 &
 standin=$!
 trap 'kill $standin 2>/dev/null; wait 2>/dev/null' EXIT
-for _ in $(seq 100); do [ -e stubs/bin/ptyshim.so ] && [ -e /dev/ttyUSB91 ] && break; sleep 0.2; done
+for _ in $(seq 300); do grep -q "stand-in" "$log" && break; sleep 0.2; done
+cat "$log"
 export LD_PRELOAD="$top/stubs/bin/ptyshim.so" MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
   mono src/bin/Debug/net48/DGC.exe

@@ -6,12 +6,15 @@ top=$(cd "$(dirname "$0")/.." && pwd)
 cd "$top" || exit 2
 dotnet build tests/DGC.Tests.csproj -nologo -v q -clp:NoSummary || exit 1
 # Two controller stand-ins (stubs/): version 1.05 and version 1.08, each on a USB and an RS485 link.
-stubs/start.sh 1.05 /dev/ttyUSB80 /dev/ttyUSB81 > /tmp/dgc-standin-105.log 2>&1 &
-s105=$!
-stubs/start.sh 1.08 /dev/ttyUSB82 /dev/ttyUSB83 > /tmp/dgc-standin-108.log 2>&1 &
-s108=$!
-trap 'kill $s105 $s108 2>/dev/null; wait 2>/dev/null' EXIT
-for _ in $(seq 300); do grep -q "stand-in" /tmp/dgc-standin-105.log /dev/null && grep -q "stand-in" /tmp/dgc-standin-108.log && break; sleep 0.2; done
+# Started one after the other, since each start builds the stand-in.
+log=${TMPDIR:-/tmp}/dgc-standin
+pids=()
+trap 'kill "${pids[@]}" 2>/dev/null; wait 2>/dev/null' EXIT
+for args in "1.05 /dev/ttyUSB80 /dev/ttyUSB81" "1.08 /dev/ttyUSB82 /dev/ttyUSB83"; do
+  stubs/start.sh $args > "$log-${args%% *}.log" 2>&1 &
+  pids+=($!)
+  for _ in $(seq 300); do grep -q "stand-in" "$log-${args%% *}.log" && break; sleep 0.2; done
+done
 export LD_PRELOAD="$top/stubs/bin/ptyshim.so"
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=$(mktemp)
