@@ -105,6 +105,15 @@ namespace V_DC_202x_V_1_0
         }
 
         /// <summary>
+        /// Asks for a file name; null when the dialog is cancelled.
+        /// </summary>
+        private string AskFile(FileDialog dlg)
+        {
+            using (dlg)
+                return dlg.ShowDialog(this) == DialogResult.OK ? dlg.FileName : null;
+        }
+
+        /// <summary>
         /// Runs a device call off the UI thread inside the busy state; its message, or done when
         /// it returns "", goes to the status line.
         /// </summary>
@@ -335,18 +344,16 @@ namespace V_DC_202x_V_1_0
                 Status("Recording stopped");
                 return;
             }
-            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "Excel file (*.xlsx)|*.xlsx", FileName = "Recording.xlsx" })
+            string name = AskFile(new SaveFileDialog { Filter = "Excel file (*.xlsx)|*.xlsx", FileName = "Recording.xlsx" });
+            if (name == null)
             {
-                if (dlg.ShowDialog(this) != DialogResult.OK)
-                {
-                    rsInstchk_saverecording.Checked = false;
-                    return;
-                }
-                // A new recording starts a new file.
-                if (File.Exists(dlg.FileName)) File.Delete(dlg.FileName);
-                recordingFile = dlg.FileName;
-                Status("Recording to " + dlg.FileName);
+                rsInstchk_saverecording.Checked = false;
+                return;
             }
+            // A new recording starts a new file.
+            if (File.Exists(name)) File.Delete(name);
+            recordingFile = name;
+            Status("Recording to " + name);
         }
         #endregion
 
@@ -397,22 +404,14 @@ namespace V_DC_202x_V_1_0
 
         private void Edit_btnSaveinPC_Click(object sender, EventArgs e)
         {
-            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "Excel file (*.xlsx)|*.xlsx", FileName = "Setting.xlsx" })
-            {
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                string name = dlg.FileName;
-                Background(() => SavingdataIn_BINandEXCEL(name));
-            }
+            string name = AskFile(new SaveFileDialog { Filter = "Excel file (*.xlsx)|*.xlsx", FileName = "Setting.xlsx" });
+            if (name != null) Background(() => SavingdataIn_BINandEXCEL(name));
         }
 
         private void Edit_btnSelect_Bin_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dlg = new OpenFileDialog { Filter = "Setting file (*.bin)|*.bin" })
-            {
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                string name = dlg.FileName;
-                Background(() => Readingbinfile(name));
-            }
+            string name = AskFile(new OpenFileDialog { Filter = "Setting file (*.bin)|*.bin" });
+            if (name != null) Background(() => Readingbinfile(name));
         }
 
         private void Edit_btnClear_Click(object sender, EventArgs e)
@@ -629,12 +628,8 @@ namespace V_DC_202x_V_1_0
 
         private void selectUsbPortToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (SaveFileDialog dlg = new SaveFileDialog { Filter = "Excel file (*.xlsx)|*.xlsx", FileName = "Report.xlsx" })
-            {
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                string name = dlg.FileName;
-                Background(() => Savingreportdata(name));
-            }
+            string name = AskFile(new SaveFileDialog { Filter = "Excel file (*.xlsx)|*.xlsx", FileName = "Report.xlsx" });
+            if (name != null) Background(() => Savingreportdata(name));
         }
 
         private void cloaseToolStripMenuItem_Click(object sender, EventArgs e)
