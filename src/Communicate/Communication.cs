@@ -91,14 +91,9 @@ namespace Communicate
 
         private static string ReadModbus(SerialPort p, byte function, int timeout, ref byte[] reply)
         {
-            Stopwatch clock = Stopwatch.StartNew();
-            reply = new byte[3];
-            int got = ReadInto(p, reply, 0, 3, clock, timeout);
-            if (got == 0) return "Time Out";
-            if (got < 3) return "Reply cut short";
-            int length = (reply[1] & 0x80) != 0 ? 5 : reply[1] == 3 ? 5 + reply[2] : 8;
-            Array.Resize(ref reply, length);
-            if (ReadInto(p, reply, 3, length - 3, clock, timeout) < length - 3) return "Reply cut short";
+            string status = ReadFrame(p, 3, head => (head[1] & 0x80) != 0 ? 5 : head[1] == 3 ? 5 + head[2] : 8, timeout, ref reply);
+            if (status != "") return status;
+            int length = reply.Length;
             ushort crc = Crc(reply, length - 2);
             if (reply[length - 2] != (byte)crc || reply[length - 1] != (byte)(crc >> 8)) return "CRC Error";
             if (reply[0] != DeviceID || (reply[1] & 0x7F) != function) return "Wrong reply";
@@ -198,14 +193,9 @@ namespace Communicate
 
         private static string ReadUsb(SerialPort p, byte cmd, int timeout, ref byte[] reply)
         {
-            Stopwatch clock = Stopwatch.StartNew();
-            reply = new byte[4];
-            int got = ReadInto(p, reply, 0, 4, clock, timeout);
-            if (got == 0) return "Time Out";
-            if (got < 4) return "Reply cut short";
-            int length = 5 + (reply[2] << 8 | reply[3]);
-            Array.Resize(ref reply, length);
-            if (ReadInto(p, reply, 4, length - 4, clock, timeout) < length - 4) return "Reply cut short";
+            string status = ReadFrame(p, 4, head => 5 + (head[2] << 8 | head[3]), timeout, ref reply);
+            if (status != "") return status;
+            int length = reply.Length;
             if (reply[length - 1] != Sum(reply, length - 1)) return "Checksum Error";
             if (reply[0] != 0x55 || reply[1] != cmd) return "Wrong reply";
             return "";
@@ -258,6 +248,21 @@ namespace Communicate
                 catch (Exception) { }
                 port = null;
             }
+        }
+
+        /// <summary>
+        /// Reads a reply's header, then the rest of the length the header gives, within timeout.
+        /// </summary>
+        private static string ReadFrame(SerialPort p, int header, Func<byte[], int> length, int timeout, ref byte[] reply)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            reply = new byte[header];
+            int got = ReadInto(p, reply, 0, header, clock, timeout);
+            if (got == 0) return "Time Out";
+            if (got < header) return "Reply cut short";
+            int total = length(reply);
+            Array.Resize(ref reply, total);
+            return ReadInto(p, reply, header, total - header, clock, timeout) < total - header ? "Reply cut short" : "";
         }
 
         private static int ReadInto(SerialPort p, byte[] buffer, int at, int count, Stopwatch clock, int timeout)
