@@ -40,7 +40,8 @@ namespace CreateFile
                 if (Filename == "")
                     return;
                 // A new workbook and header row are built only when the file does not yet exist.
-                // Otherwise the data row is appended to the package already held in memory.
+                // Otherwise the data row is appended to the package held in memory, which is
+                // loaded from the existing file when none is held yet.
                 bool Createoperation = true;
                 if (!File.Exists(Filename))
                 {
@@ -49,7 +50,15 @@ namespace CreateFile
                     Createoperation = true;
                 }
                 else
+                {
                     Createoperation = false;
+                    if (_DashboardExcelPackage == null)
+                    {
+                        using (FileStream fs = File.OpenRead(Filename))
+                            _DashboardExcelPackage = new ExcelPackage(fs);
+                        DAshPDFrowinc = _DashboardExcelPackage.Workbook.Worksheets["Recording"].Dimension.End.Row;
+                    }
+                }
                 ExcelWorksheet worksheet = _DashboardExcelPackage.Workbook.Worksheets["Recording"];
                 worksheet.View.ShowGridLines = false; worksheet.Protection.IsProtected = true;
 
@@ -733,8 +742,10 @@ namespace CreateFile
             try
             {
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(20));
-                // FileMode.Create overwrites an existing file. If an earlier save left the file
-                // read-only, opening it throws here, and the message is returned.
+                // FileMode.Create overwrites an existing file. The read-only attribute left by an
+                // earlier save is cleared first so that the file can be opened for writing.
+                if (File.Exists(Filename))
+                    File.SetAttributes(Filename, FileAttributes.Normal);
                 using (FileStream createStream = new FileStream(Filename, FileMode.Create))
                 {
                     _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(40));
@@ -940,6 +951,8 @@ namespace CreateFile
             try
             {
                 _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(20));
+                if (File.Exists(Filename))
+                    File.SetAttributes(Filename, FileAttributes.Normal);
                 using (FileStream createStream = new FileStream(Filename, FileMode.Create))
                 {
                     _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(40));
