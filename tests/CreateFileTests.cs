@@ -133,6 +133,12 @@ namespace DGC.Tests
             Assert.Equal("12.00", ws.Cells[3, 5].Value);
             Assert.True(SheetHas(ws, "Enginge Runing - "));
             Assert.Equal("Time Out", ws.Cells[4, 5].Value);
+
+            // A writer started later, as after a restart, appends below the rows already saved.
+            d.Rec_DashStatus.PresentString = "";
+            d.CurrentR.PresentString = "13.00";
+            NewFile().GenerateDashBoard(file, d);
+            Assert.Equal("13.00", Sheet(file, "Recording").Cells[5, 5].Value);
         }
     }
 }
