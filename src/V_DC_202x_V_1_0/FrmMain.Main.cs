@@ -239,7 +239,7 @@ namespace V_DC_202x_V_1_0
         }
         #endregion
 
-        #region Display records (J2, J3)
+        #region Display records
         private string Import_Display(Device_parameter.Display_para _disp)
         {
             if (InvokeRequired)
@@ -357,7 +357,7 @@ namespace V_DC_202x_V_1_0
         }
         #endregion
 
-        #region Edit setting (J4-J9)
+        #region Edit setting
         private void edit_btnImport_Click(object sender, EventArgs e)
         {
             DeviceJob(() =>
@@ -431,7 +431,7 @@ namespace V_DC_202x_V_1_0
         }
         #endregion
 
-        #region Fault and event history (J10, J11)
+        #region Fault and event history
         private string FaultFill(List<Device_parameter.fault> _list)
         {
             if (InvokeRequired)
@@ -488,7 +488,7 @@ namespace V_DC_202x_V_1_0
         }
         #endregion
 
-        #region Clock, password, operation, device details (J12-J17)
+        #region Clock, password, operation, device details
         private void RTCnPass_Buttonread_Click(object sender, EventArgs e)
         {
             DeviceJob(() =>
@@ -566,7 +566,7 @@ namespace V_DC_202x_V_1_0
         private void divconfg_btn_Updateserialno_Click(object sender, EventArgs e) { UpdateDeviceDetail(4); }
         #endregion
 
-        #region Menu: link, port, report, close (J0, J1, J18, J19)
+        #region Menu: link, port, report, close
         private void frmMain_Load(object sender, EventArgs e)
         {
             string[] ports = SerialPort.GetPortNames();
