@@ -752,7 +752,7 @@ namespace CreateFile
                     BinaryWriter objBinaryWriter = new BinaryWriter(createStream);
                     // This tag is what Setting_readBin_File checks to choose the layout, so it
                     // must match the tag tested there exactly.
-                    objBinaryWriter.Write("EditClass_1_05".ToString());
+                    objBinaryWriter.Write("EditClass_1_05");
                     objBinaryWriter.Write(dl.Product_Name.ToString());
                     objBinaryWriter.Write(dl.Version.ToString());
                     Objfill(ref objBinaryWriter, _binEditSetting.Edit_SYS_PHASES);
@@ -959,7 +959,7 @@ namespace CreateFile
                     BinaryWriter objBinaryWriter = new BinaryWriter(createStream);
                     // This tag selects the 1_08 branch on read. Files carrying it must include the
                     // priming fields.
-                    objBinaryWriter.Write("EditClass_1_08".ToString());
+                    objBinaryWriter.Write("EditClass_1_08");
                     objBinaryWriter.Write(dl.Product_Name.ToString());
                     objBinaryWriter.Write(dl.Version.ToString());
                     Objfill(ref objBinaryWriter, _binEditSetting.Edit_SYS_PHASES);
@@ -1201,9 +1201,9 @@ namespace CreateFile
             row++;
             DataFill(ref worksheet, ref row, 10, "Controller Setting".ToUpper(), "H");
             row++;
-            DataFill(ref worksheet, ref row, 1, "Sno".ToString(), "H");
+            DataFill(ref worksheet, ref row, 1, "Sno", "H");
             DataFill(ref worksheet, ref row, 5, "Name", "H");
-            DataFill(ref worksheet, ref row, 3, "Value".ToString(), "H");
+            DataFill(ref worksheet, ref row, 3, "Value", "H");
             DataFill(ref worksheet, ref row, 1, "Unit", "H");
             // Serial numbers run continuously across all blocks rather than restarting per
             // section.
@@ -1421,9 +1421,9 @@ namespace CreateFile
             row++;
             DataFill(ref worksheet, ref row, 10, "Controller Setting".ToUpper(), "H");
             row++;
-            DataFill(ref worksheet, ref row, 1, "Sno".ToString(), "H");
+            DataFill(ref worksheet, ref row, 1, "Sno", "H");
             DataFill(ref worksheet, ref row, 5, "Name", "H");
-            DataFill(ref worksheet, ref row, 3, "Value".ToString(), "H");
+            DataFill(ref worksheet, ref row, 3, "Value", "H");
             DataFill(ref worksheet, ref row, 1, "Unit", "H");
             int counting = 0;
             row++; DataFill(ref worksheet, ref row, 10, "System Block".ToUpper(), "H");

@@ -52,7 +52,7 @@ namespace V_DC_202x_V_1_0
                 // Dots are stripped before comparing, so "655.35" or "6.5535" also count as the
                 // reserved value and tick the box. A field shown with a decimal scale therefore
                 // still maps onto 65535. Any other text, including an empty box, clears the tick.
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_FAN_CUR_HIGH.Checked = true;
                 else chk_FAN_CUR_HIGH.Checked = false;
             };
@@ -227,7 +227,7 @@ namespace V_DC_202x_V_1_0
             Edit_GEN_OVER_RPM.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_GEN_OVER_RPM.Checked = true;
                 else chk_GEN_OVER_RPM.Checked = false;
             };
@@ -251,7 +251,7 @@ namespace V_DC_202x_V_1_0
             Edit_GEN_UNDER_RPM.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_GEN_UNDER_RPM.Checked = true;
                 else chk_GEN_UNDER_RPM.Checked = false;
             };
@@ -273,7 +273,7 @@ namespace V_DC_202x_V_1_0
             Edit_GEN_CUR_UNBALANCE.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_GEN_CUR_UNBALANCE.Checked = true;
                 else chk_GEN_CUR_UNBALANCE.Checked = false;
             };
@@ -295,7 +295,7 @@ namespace V_DC_202x_V_1_0
             Edit_GEN_C_DIS_ALT_VOL.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_GEN_C_DIS_ALT_VOL.Checked = true;
                 else chk_GEN_C_DIS_ALT_VOL.Checked = false;
             };
@@ -317,7 +317,7 @@ namespace V_DC_202x_V_1_0
             Edit_CHOKE_PRE_TIME.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_CHOKE_PRE_TIME.Checked = true;
                 else chk_CHOKE_PRE_TIME.Checked = false;
             };
@@ -339,7 +339,7 @@ namespace V_DC_202x_V_1_0
             Edit_CHOKE_POST_TIME.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_CHOKE_POST_TIME.Checked = true;
                 else chk_CHOKE_POST_TIME.Checked = false;
             };
@@ -361,7 +361,7 @@ namespace V_DC_202x_V_1_0
             Edit_PUMP_PRE_START_TIME.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_PUMP_PRE_START_TIME.Checked = true;
                 else chk_PUMP_PRE_START_TIME.Checked = false;
             };
@@ -383,7 +383,7 @@ namespace V_DC_202x_V_1_0
             Edit_MAINS_OVER_FREQ.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_MAINS_OVER_FREQ.Checked = true;
                 else chk_MAINS_OVER_FREQ.Checked = false;
             };
@@ -405,7 +405,7 @@ namespace V_DC_202x_V_1_0
             Edit_MAINS_UNDER_FREQ.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_MAINS_UNDER_FREQ.Checked = true;
                 else chk_MAINS_UNDER_FREQ.Checked = false;
             };
@@ -427,7 +427,7 @@ namespace V_DC_202x_V_1_0
             Edit_MAINS_VOL_UNBALANCE.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_MAINS_VOL_UNBALANCE.Checked = true;
                 else chk_MAINS_VOL_UNBALANCE.Checked = false;
             };
@@ -449,7 +449,7 @@ namespace V_DC_202x_V_1_0
             Edit_MAINS_PH_SEQ_DELAY.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_MAINS_PH_SEQ_DELAY.Checked = true;
                 else chk_MAINS_PH_SEQ_DELAY.Checked = false;
             };
@@ -471,7 +471,7 @@ namespace V_DC_202x_V_1_0
             Edit_MAINS_OC.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_MAINS_OC.Checked = true;
                 else chk_MAINS_OC.Checked = false;
             };
@@ -493,7 +493,7 @@ namespace V_DC_202x_V_1_0
             Edit_FUEL_LEVEL_WARN.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_FUEL_LEVEL_WARN.Checked = true;
                 else chk_FUEL_LEVEL_WARN.Checked = false;
             };
@@ -515,7 +515,7 @@ namespace V_DC_202x_V_1_0
             Edit_FUEL_LEVEL_TRIP.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_FUEL_LEVEL_TRIP.Checked = true;
                 else chk_FUEL_LEVEL_TRIP.Checked = false;
             };
@@ -537,7 +537,7 @@ namespace V_DC_202x_V_1_0
             Edit_LLOP_LOW_TRIP.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_LLOP_LOW_TRIP.Checked = true;
                 else chk_LLOP_LOW_TRIP.Checked = false;
             };
@@ -559,7 +559,7 @@ namespace V_DC_202x_V_1_0
             Edit_HWT_HIGH_TEMP.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_HWT_HIGH_TEMP.Checked = true;
                 else chk_HWT_HIGH_TEMP.Checked = false;
             };
@@ -581,7 +581,7 @@ namespace V_DC_202x_V_1_0
             Edit_OIL_HIGH_TEMP.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_OIL_HIGH_TEMP.Checked = true;
                 else chk_OIL_HIGH_TEMP.Checked = false;
             };
@@ -603,7 +603,7 @@ namespace V_DC_202x_V_1_0
             Edit_CHARGING_VOL.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_CHARGING_VOL.Checked = true;
                 else chk_CHARGING_VOL.Checked = false;
             };
@@ -629,7 +629,7 @@ namespace V_DC_202x_V_1_0
             Edit_PRIMING_TIME.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_PRIMING_PERIOD.Checked = true;
                 else chk_PRIMING_PERIOD.Checked = false;
             };
@@ -651,7 +651,7 @@ namespace V_DC_202x_V_1_0
             Edit_BATT_UNDER_VOL.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_BATT_UNDER_VOL.Checked = true;
                 else chk_BATT_UNDER_VOL.Checked = false;
             };
@@ -673,7 +673,7 @@ namespace V_DC_202x_V_1_0
             Edit_BATT_OVER_VOL.TextChanged += (sender, e) => {
                 TextBox tb = (TextBox)sender;
 
-                if (tb.Text.ToString().Replace(".", string.Empty) == "65535")
+                if (tb.Text.Replace(".", string.Empty) == "65535")
                     chk_BATT_OVER_VOL.Checked = true;
                 else chk_BATT_OVER_VOL.Checked = false;
             };

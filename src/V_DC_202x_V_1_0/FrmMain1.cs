@@ -17,9 +17,7 @@ namespace V_DC_202x_V_1_0
 			Device_parameter.EditClass_1_05 ep = new Device_parameter.EditClass_1_05();
 			this.chk_FAN_CUR_HIGH.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_FAN_CUR_HIGH.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_FAN_CUR_HIGH.Checked)
 				{
 					// OR with 128 sets bit 7 and keeps bits 0 to 6, for example RW 0x05 becomes
 					// 0x85. Setting it again leaves it unchanged, so repeated ticks are harmless.
@@ -38,8 +36,7 @@ namespace V_DC_202x_V_1_0
 				// Dots are removed before comparing, so "65535", "655.35" and "6553.5" all count
 				// as the disabled value. Anything else unticks the box, including empty text,
 				// surrounding spaces and leading zeros such as "065535".
-				bool flag = WhichTextBox1.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox1.Text.Replace(".", string.Empty) == "65535")
 				{
 					// Assigning Checked raises CheckedChanged only when the value actually
 					// changes. The tick box handler then updates RW. Typing leaves RW alone while
@@ -55,9 +52,7 @@ namespace V_DC_202x_V_1_0
 			// rather than by the value 65535.
 			this.chk_HWT_SENSOR_TYPE.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_HWT_SENSOR_TYPE.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_HWT_SENSOR_TYPE.Checked)
 				{
 					ep.Edit_HWT_SENSOR_TYPE.RW = (byte)(ep.Edit_HWT_SENSOR_TYPE.RW | 128);
 				}
@@ -70,14 +65,12 @@ namespace V_DC_202x_V_1_0
 			{
 				ComboBox WhichCombo = (ComboBox)sender;
 				// SelectedIndex is -1 when no sensor type is chosen, which counts as disabled.
-				bool flag = WhichCombo.SelectedIndex != -1;
-				if (flag)
+				if (WhichCombo.SelectedIndex != -1)
 				{
 					// The panel is disabled first and re-enabled only for index 0. Every other
 					// chosen type leaves the calibration panel unavailable.
 					this.HWTpanel6.Enabled = false;
-					bool flag2 = WhichCombo.SelectedIndex == 0;
-					if (flag2)
+					if (WhichCombo.SelectedIndex == 0)
 					{
 						this.HWTpanel6.Enabled = true;
 					}
@@ -94,9 +87,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_FUEL_SENSOR_TYPE.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_FUEL_SENSOR_TYPE.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_FUEL_SENSOR_TYPE.Checked)
 				{
 					ep.Edit_FUEL_SENSOR_TYPE.RW = (byte)(ep.Edit_FUEL_SENSOR_TYPE.RW | 128);
 				}
@@ -108,14 +99,12 @@ namespace V_DC_202x_V_1_0
 			this.Edit_FUEL_SENSOR_TYPE.SelectedIndexChanged += delegate(object sender, EventArgs e)
 			{
 				ComboBox WhichCombo2 = (ComboBox)sender;
-				bool flag = WhichCombo2.SelectedIndex != -1;
-				if (flag)
+				if (WhichCombo2.SelectedIndex != -1)
 				{
 					// Same rule as HWTpanel6: only index 0 enables Fuelpanel5, and any other
 					// chosen type disables it.
 					this.Fuelpanel5.Enabled = false;
-					bool flag2 = WhichCombo2.SelectedIndex == 0;
-					if (flag2)
+					if (WhichCombo2.SelectedIndex == 0)
 					{
 						this.Fuelpanel5.Enabled = true;
 					}
@@ -129,9 +118,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_LLOP_SENSOR_TYPE.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_LLOP_SENSOR_TYPE.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_LLOP_SENSOR_TYPE.Checked)
 				{
 					ep.Edit_LLOP_SENSOR_TYPE.RW = (byte)(ep.Edit_LLOP_SENSOR_TYPE.RW | 128);
 				}
@@ -145,8 +132,7 @@ namespace V_DC_202x_V_1_0
 				ComboBox WhichCombo3 = (ComboBox)sender;
 				// This sensor has no calibration panel. The selection only drives the tick box,
 				// and no selection means disabled.
-				bool flag = WhichCombo3.SelectedIndex == -1;
-				if (flag)
+				if (WhichCombo3.SelectedIndex == -1)
 				{
 					this.chk_LLOP_SENSOR_TYPE.Checked = true;
 				}
@@ -161,8 +147,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_MPU_EN_DN.SelectedIndexChanged += delegate(object sender, EventArgs e)
 			{
 				ComboBox WhichCombo4 = (ComboBox)sender;
-				bool flag = WhichCombo4.SelectedIndex == -1;
-				if (flag)
+				if (WhichCombo4.SelectedIndex == -1)
 				{
 					// No MPU selection ticks both RPM boxes, which sets bit 7 on GEN_OVER_RPM and
 					// GEN_UNDER_RPM through their own handlers.
@@ -179,9 +164,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_GEN_OVER_RPM.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_GEN_OVER_RPM.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_GEN_OVER_RPM.Checked)
 				{
 					ep.Edit_GEN_OVER_RPM.RW = (byte)(ep.Edit_GEN_OVER_RPM.RW | 128);
 				}
@@ -195,8 +178,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_GEN_OVER_RPM.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox2 = (TextBox)sender;
-				bool flag = WhichTextBox2.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox2.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_GEN_OVER_RPM.Checked = true;
 				}
@@ -207,9 +189,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_GEN_UNDER_RPM.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_GEN_UNDER_RPM.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_GEN_UNDER_RPM.Checked)
 				{
 					ep.Edit_GEN_UNDER_RPM.RW = (byte)(ep.Edit_GEN_UNDER_RPM.RW | 128);
 				}
@@ -222,8 +202,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_GEN_UNDER_RPM.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox3 = (TextBox)sender;
-				bool flag = WhichTextBox3.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox3.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_GEN_UNDER_RPM.Checked = true;
 				}
@@ -235,9 +214,7 @@ namespace V_DC_202x_V_1_0
 			// The tick box chk_GEN_CUR_UNBALANCE writes to ep.Edit_GEN_CUR_UNBALANCE.
 			this.chk_GEN_CUR_UNBALANCE.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_GEN_CUR_UNBALANCE.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_GEN_CUR_UNBALANCE.Checked)
 				{
 					ep.Edit_GEN_CUR_UNBALANCE.RW = (byte)(ep.Edit_GEN_CUR_UNBALANCE.RW | 128);
 				}
@@ -251,8 +228,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_GEN_CUR_UNBALANCE.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox4 = (TextBox)sender;
-				bool flag = WhichTextBox4.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox4.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_GEN_CUR_UNBALANCE.Checked = true;
 				}
@@ -263,9 +239,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_GEN_C_DIS_ALT_VOL.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_GEN_C_DIS_ALT_VOL.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_GEN_C_DIS_ALT_VOL.Checked)
 				{
 					ep.Edit_GEN_C_DIS_ALT_VOL.RW = (byte)(ep.Edit_GEN_C_DIS_ALT_VOL.RW | 128);
 				}
@@ -277,8 +251,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_GEN_C_DIS_ALT_VOL.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox5 = (TextBox)sender;
-				bool flag = WhichTextBox5.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox5.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_GEN_C_DIS_ALT_VOL.Checked = true;
 				}
@@ -290,9 +263,7 @@ namespace V_DC_202x_V_1_0
 			// Timing settings use the same 65535 rule and bit 7 as the protection settings.
 			this.chk_CHOKE_PRE_TIME.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_CHOKE_PRE_TIME.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_CHOKE_PRE_TIME.Checked)
 				{
 					ep.Edit_CHOKE_PRE_TIME.RW = (byte)(ep.Edit_CHOKE_PRE_TIME.RW | 128);
 				}
@@ -304,8 +275,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_CHOKE_PRE_TIME.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox6 = (TextBox)sender;
-				bool flag = WhichTextBox6.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox6.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_CHOKE_PRE_TIME.Checked = true;
 				}
@@ -316,9 +286,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_CHOKE_POST_TIME.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_CHOKE_POST_TIME.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_CHOKE_POST_TIME.Checked)
 				{
 					ep.Edit_CHOKE_POST_TIME.RW = (byte)(ep.Edit_CHOKE_POST_TIME.RW | 128);
 				}
@@ -330,8 +298,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_CHOKE_POST_TIME.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox7 = (TextBox)sender;
-				bool flag = WhichTextBox7.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox7.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_CHOKE_POST_TIME.Checked = true;
 				}
@@ -342,9 +309,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_PUMP_PRE_START_TIME.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_PUMP_PRE_START_TIME.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_PUMP_PRE_START_TIME.Checked)
 				{
 					ep.Edit_PUMP_PRE_START_TIME.RW = (byte)(ep.Edit_PUMP_PRE_START_TIME.RW | 128);
 				}
@@ -356,8 +321,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_PUMP_PRE_START_TIME.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox8 = (TextBox)sender;
-				bool flag = WhichTextBox8.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox8.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_PUMP_PRE_START_TIME.Checked = true;
 				}
@@ -370,9 +334,7 @@ namespace V_DC_202x_V_1_0
 			// tick box drives bit 7.
 			this.chk_MAINS_OVER_FREQ.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_MAINS_OVER_FREQ.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_MAINS_OVER_FREQ.Checked)
 				{
 					ep.Edit_MAINS_OVER_FREQ.RW = (byte)(ep.Edit_MAINS_OVER_FREQ.RW | 128);
 				}
@@ -384,8 +346,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_MAINS_OVER_FREQ.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox9 = (TextBox)sender;
-				bool flag = WhichTextBox9.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox9.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_MAINS_OVER_FREQ.Checked = true;
 				}
@@ -396,9 +357,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_MAINS_UNDER_FREQ.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_MAINS_UNDER_FREQ.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_MAINS_UNDER_FREQ.Checked)
 				{
 					ep.Edit_MAINS_UNDER_FREQ.RW = (byte)(ep.Edit_MAINS_UNDER_FREQ.RW | 128);
 				}
@@ -410,8 +369,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_MAINS_UNDER_FREQ.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox10 = (TextBox)sender;
-				bool flag = WhichTextBox10.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox10.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_MAINS_UNDER_FREQ.Checked = true;
 				}
@@ -422,9 +380,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_MAINS_VOL_UNBALANCE.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_MAINS_VOL_UNBALANCE.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_MAINS_VOL_UNBALANCE.Checked)
 				{
 					ep.Edit_MAINS_VOL_UNBALANCE.RW = (byte)(ep.Edit_MAINS_VOL_UNBALANCE.RW | 128);
 				}
@@ -436,8 +392,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_MAINS_VOL_UNBALANCE.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox11 = (TextBox)sender;
-				bool flag = WhichTextBox11.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox11.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_MAINS_VOL_UNBALANCE.Checked = true;
 				}
@@ -448,9 +403,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_MAINS_PH_SEQ_DELAY.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_MAINS_PH_SEQ_DELAY.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_MAINS_PH_SEQ_DELAY.Checked)
 				{
 					ep.Edit_MAINS_PH_SEQ_DELAY.RW = (byte)(ep.Edit_MAINS_PH_SEQ_DELAY.RW | 128);
 				}
@@ -462,8 +415,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_MAINS_PH_SEQ_DELAY.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox12 = (TextBox)sender;
-				bool flag = WhichTextBox12.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox12.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_MAINS_PH_SEQ_DELAY.Checked = true;
 				}
@@ -474,9 +426,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_MAINS_OC.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_MAINS_OC.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_MAINS_OC.Checked)
 				{
 					ep.Edit_MAINS_OC.RW = (byte)(ep.Edit_MAINS_OC.RW | 128);
 				}
@@ -488,8 +438,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_MAINS_OC.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox13 = (TextBox)sender;
-				bool flag = WhichTextBox13.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox13.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_MAINS_OC.Checked = true;
 				}
@@ -502,9 +451,7 @@ namespace V_DC_202x_V_1_0
 			// does not disable the other.
 			this.chk_FUEL_LEVEL_WARN.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_FUEL_LEVEL_WARN.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_FUEL_LEVEL_WARN.Checked)
 				{
 					ep.Edit_FUEL_LEVEL_WARN.RW = (byte)(ep.Edit_FUEL_LEVEL_WARN.RW | 128);
 				}
@@ -516,8 +463,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_FUEL_LEVEL_WARN.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox14 = (TextBox)sender;
-				bool flag = WhichTextBox14.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox14.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_FUEL_LEVEL_WARN.Checked = true;
 				}
@@ -528,9 +474,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_FUEL_LEVEL_TRIP.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_FUEL_LEVEL_TRIP.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_FUEL_LEVEL_TRIP.Checked)
 				{
 					ep.Edit_FUEL_LEVEL_TRIP.RW = (byte)(ep.Edit_FUEL_LEVEL_TRIP.RW | 128);
 				}
@@ -542,8 +486,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_FUEL_LEVEL_TRIP.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox15 = (TextBox)sender;
-				bool flag = WhichTextBox15.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox15.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_FUEL_LEVEL_TRIP.Checked = true;
 				}
@@ -554,9 +497,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_LLOP_LOW_TRIP.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_LLOP_LOW_TRIP.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_LLOP_LOW_TRIP.Checked)
 				{
 					ep.Edit_LLOP_LOW_TRIP.RW = (byte)(ep.Edit_LLOP_LOW_TRIP.RW | 128);
 				}
@@ -568,8 +509,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_LLOP_LOW_TRIP.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox16 = (TextBox)sender;
-				bool flag = WhichTextBox16.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox16.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_LLOP_LOW_TRIP.Checked = true;
 				}
@@ -582,9 +522,7 @@ namespace V_DC_202x_V_1_0
 			// tick this box.
 			this.chk_HWT_HIGH_TEMP.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_HWT_HIGH_TEMP.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_HWT_HIGH_TEMP.Checked)
 				{
 					ep.Edit_HWT_HIGH_TEMP.RW = (byte)(ep.Edit_HWT_HIGH_TEMP.RW | 128);
 				}
@@ -596,8 +534,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_HWT_HIGH_TEMP.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox17 = (TextBox)sender;
-				bool flag = WhichTextBox17.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox17.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_HWT_HIGH_TEMP.Checked = true;
 				}
@@ -608,9 +545,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_OIL_HIGH_TEMP.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_OIL_HIGH_TEMP.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_OIL_HIGH_TEMP.Checked)
 				{
 					ep.Edit_OIL_HIGH_TEMP.RW = (byte)(ep.Edit_OIL_HIGH_TEMP.RW | 128);
 				}
@@ -622,8 +557,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_OIL_HIGH_TEMP.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox18 = (TextBox)sender;
-				bool flag = WhichTextBox18.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox18.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_OIL_HIGH_TEMP.Checked = true;
 				}
@@ -634,9 +568,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_CHARGING_VOL.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_CHARGING_VOL.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_CHARGING_VOL.Checked)
 				{
 					ep.Edit_CHARGING_VOL.RW = (byte)(ep.Edit_CHARGING_VOL.RW | 128);
 				}
@@ -648,8 +580,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_CHARGING_VOL.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox19 = (TextBox)sender;
-				bool flag = WhichTextBox19.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox19.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_CHARGING_VOL.Checked = true;
 				}
@@ -662,9 +593,7 @@ namespace V_DC_202x_V_1_0
 			// and bit.
 			this.chk_BATT_UNDER_VOL.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_BATT_UNDER_VOL.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_BATT_UNDER_VOL.Checked)
 				{
 					ep.Edit_BATT_UNDER_VOL.RW = (byte)(ep.Edit_BATT_UNDER_VOL.RW | 128);
 				}
@@ -676,8 +605,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_BATT_UNDER_VOL.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox20 = (TextBox)sender;
-				bool flag = WhichTextBox20.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox20.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_BATT_UNDER_VOL.Checked = true;
 				}
@@ -688,9 +616,7 @@ namespace V_DC_202x_V_1_0
 			};
 			this.chk_BATT_OVER_VOL.CheckedChanged += delegate(object sender, EventArgs e)
 			{
-				bool isChecked = this.chk_BATT_OVER_VOL.Checked;
-				bool flag = isChecked;
-				if (flag)
+				if (this.chk_BATT_OVER_VOL.Checked)
 				{
 					ep.Edit_BATT_OVER_VOL.RW = (byte)(ep.Edit_BATT_OVER_VOL.RW | 128);
 				}
@@ -702,8 +628,7 @@ namespace V_DC_202x_V_1_0
 			this.Edit_BATT_OVER_VOL.TextChanged += delegate(object sender, EventArgs e)
 			{
 				TextBox WhichTextBox21 = (TextBox)sender;
-				bool flag = WhichTextBox21.Text.ToString().Replace(".", string.Empty) == "65535";
-				if (flag)
+				if (WhichTextBox21.Text.Replace(".", string.Empty) == "65535")
 				{
 					this.chk_BATT_OVER_VOL.Checked = true;
 				}
