@@ -49,7 +49,7 @@ namespace DGC.Tests
             ec.Edit_GEN_UNDER_RPM.PresentFloat = 65535;
             Device_detail dd = new Device_detail { Product_Name = "DGC-2020", Version = "1.05" };
 
-            Assert.Equal("", NewFile().SaveDataInPDFFile(ec, file, dd));
+            Assert.Equal("", NewFile().SaveDataInExcelFile(ec, file, dd));
             ExcelWorksheet ws = Sheet(file, "Setting");
             Assert.True(SheetHas(ws, "Gen Over Voltage"));
             Assert.True(SheetHas(ws, "52.5"));
@@ -77,7 +77,7 @@ namespace DGC.Tests
             ec.Edit_PRIMING_TIME.PresentFloat = 12;
             ec.Edit_STOP_BIT.Presentlong = 1;
             Device_detail dd = new Device_detail { Product_Name = "DGC-2021", Version = "1.08" };
-            Assert.Equal("", NewFile().SaveDataInPDFFile(ec, file, dd));
+            Assert.Equal("", NewFile().SaveDataInExcelFile(ec, file, dd));
             Assert.True(SheetHas(Sheet(file, "Setting"), "Two"));
 
             object val = null;

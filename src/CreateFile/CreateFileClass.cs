@@ -21,12 +21,12 @@ namespace CreateFile
         /// Row cursor for the recording sheet. It persists between calls, so each reading lands one
         /// row below the previous one. It is reset to 1 only when a new file is started.
         /// </summary>
-        int DAshPDFrowinc = 1;
+        int DAshExcelrowinc = 1;
         /// <summary>
         /// Current row and next free column for DashDataFill. These are kept apart from
-        /// PDFrow/PDFCol so that report building and live logging do not move each other's cursor.
+        /// Excelrow/ExcelCol so that report building and live logging do not move each other's cursor.
         /// </summary>
-        int DAshPDFrow = 0, DAshPDFCol = 0;
+        int DAshExcelrow = 0, DAshExcelCol = 0;
         private ExcelPackage _DashboardExcelPackage = null;
         /// <summary>
         /// Appends one row of live readings to the "Recording" sheet on each call. The package is
@@ -56,7 +56,7 @@ namespace CreateFile
                     {
                         using (FileStream fs = File.OpenRead(Filename))
                             _DashboardExcelPackage = new ExcelPackage(fs);
-                        DAshPDFrowinc = _DashboardExcelPackage.Workbook.Worksheets["Recording"].Dimension.End.Row;
+                        DAshExcelrowinc = _DashboardExcelPackage.Workbook.Worksheets["Recording"].Dimension.End.Row;
                     }
                 }
                 ExcelWorksheet worksheet = _DashboardExcelPackage.Workbook.Worksheets["Recording"];
@@ -68,136 +68,136 @@ namespace CreateFile
                 if (Createoperation)
                 {
                     // A fresh file always starts with its header on row 1.
-                    DAshPDFrowinc = 1;
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 4, "Rec Time", "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.CurrentR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.CurrentY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.CurrentB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMRY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMYB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMBR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerMR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerMY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerMB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalPowerM.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerMR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerMY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerMB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalAppPowerM.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorMR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorMY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorMB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalPowerFactorM.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.MainsFrequency.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGRY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGYB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGBR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerGR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerGY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerGB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalPowerG.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerGR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerGY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerGB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalAppPowerG.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorGR.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorGY.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorGB.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalPowerFactorG.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenFrequency.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Pressure.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Temperature.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Fuellevel.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.oiltemp.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.RPM.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.DueServiceHour.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolBattery.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.FanCurrent.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.chgaltvolt.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenRunHour.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenKWh.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.OperationMode.DName.ToString(), "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, "Faults status", "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, "Waring status", "H");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, "Device status", "H");
+                    DAshExcelrowinc = 1;
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 4, "Rec Time", "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.CurrentR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.CurrentY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.CurrentB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMRY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMYB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMBR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerMR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerMY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerMB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalPowerM.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerMR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerMY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerMB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalAppPowerM.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorMR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorMY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorMB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalPowerFactorM.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.MainsFrequency.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGRY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGYB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGBR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerGR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerGY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerGB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalPowerG.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerGR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerGY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerGB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalAppPowerG.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorGR.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorGY.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorGB.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalPowerFactorG.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.GenFrequency.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.Pressure.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.Temperature.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.Fuellevel.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.oiltemp.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.RPM.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.DueServiceHour.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolBattery.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.FanCurrent.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.chgaltvolt.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.GenRunHour.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.GenKWh.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.OperationMode.DName.ToString(), "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 8, "Faults status", "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 8, "Waring status", "H");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 8, "Device status", "H");
                     // Row 1, the header, stays visible while the recording scrolls.
                     worksheet.View.FreezePanes(2, 1);
                 }
                 // Each call moves to the next row before writing, so the first data row of a new
                 // file is row 2.
-                DAshPDFrowinc++;
+                DAshExcelrowinc++;
 
                 // The timestamp uses a two-digit year and a 24-hour clock.
-                DashDataFill(ref worksheet, ref DAshPDFrowinc, 4,
+                DashDataFill(ref worksheet, ref DAshExcelrowinc, 4,
                     DateTime.Now.ToString("dd/MM/yy HH:mm:ss"), "N");
                 // When the status string is set, the row holds only the timestamp and that text,
                 // merged over 18 columns (5-22). The readings and status lists are skipped for
                 // that sample.
                 if (_Dashboard.Rec_DashStatus.PresentString != "")
                 {
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 18, _Dashboard.Rec_DashStatus.PresentString, "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 18, _Dashboard.Rec_DashStatus.PresentString, "N");
                 }
                 else
                 {
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.CurrentR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.CurrentY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.CurrentB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMRY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMYB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolMBR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerMR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerMY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerMB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalPowerM.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerMR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerMY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerMB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalAppPowerM.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorMR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorMY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorMB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalPowerFactorM.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.MainsFrequency.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGRY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGYB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolGBR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerGR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerGY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerGB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalPowerG.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerGR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerGY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.AppPowerGB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalAppPowerG.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorGR.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorGY.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.PowerFactorGB.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.TotalPowerFactorG.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenFrequency.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Pressure.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Temperature.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.Fuellevel.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.oiltemp.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.RPM.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.DueServiceHour.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.VolBattery.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.FanCurrent.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.chgaltvolt.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenRunHour.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.GenKWh.PresentString.ToString(), "N");
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 3, _Dashboard.OperationMode.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.CurrentR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.CurrentY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.CurrentB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMRY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMYB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolMBR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerMR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerMY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerMB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalPowerM.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerMR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerMY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerMB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalAppPowerM.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorMR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorMY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorMB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalPowerFactorM.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.MainsFrequency.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGRY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGYB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolGBR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerGR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerGY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerGB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalPowerG.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerGR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerGY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.AppPowerGB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalAppPowerG.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorGR.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorGY.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.PowerFactorGB.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.TotalPowerFactorG.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.GenFrequency.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.Pressure.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.Temperature.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.Fuellevel.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.oiltemp.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.RPM.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.DueServiceHour.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.VolBattery.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.FanCurrent.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.chgaltvolt.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.GenRunHour.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.GenKWh.PresentString.ToString(), "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 3, _Dashboard.OperationMode.PresentString.ToString(), "N");
 
                     // Each active item (Presentlong == 1) is appended followed by " - ". An empty
                     // cell means that nothing in the group is active.
@@ -226,7 +226,7 @@ namespace CreateFile
                     if (_Dashboard.FAULT_MAINS_OVERLOAD.Presentlong == 1) str += _Dashboard.FAULT_MAINS_OVERLOAD.DName + " - ";
                     if (_Dashboard.FAULT_OIL_TEMP.Presentlong == 1) str += _Dashboard.FAULT_OIL_TEMP.DName + " - ";
                     if (_Dashboard.FAULT_CAN_COMM.Presentlong == 1) str += _Dashboard.FAULT_CAN_COMM.DName + " - ";
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, str, "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 8, str, "N");
 
                     // Warnings reuse the same builder and must be cleared first, or faults would
                     // repeat in the warning column.
@@ -238,7 +238,7 @@ namespace CreateFile
                     if (_Dashboard.Fault_ServicerunWarning.Presentlong == 1) str += _Dashboard.Fault_ServicerunWarning.DName + " - ";
                     if (_Dashboard.Fault_BatteryVoltwarn.Presentlong == 1) str += _Dashboard.Fault_BatteryVoltwarn.DName + " - ";
                     if (_Dashboard.FAULT_SENSOR_COMMON_WARN.Presentlong == 1) str += _Dashboard.FAULT_SENSOR_COMMON_WARN.DName + " - ";
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, str, "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 8, str, "N");
 
                     // The device-status column is built the same way: only flags equal to 1 are
                     // listed.
@@ -246,7 +246,7 @@ namespace CreateFile
                     if (_Dashboard.DiviceStatus_GCBON.Presentlong == 1) str += _Dashboard.DiviceStatus_GCBON.DName + " - ";
                     if (_Dashboard.DiviceStatus_MCBON.Presentlong == 1) str += _Dashboard.DiviceStatus_MCBON.DName + " - ";
                     if (_Dashboard.DiviceStatus_EngineRunning.Presentlong == 1) str += _Dashboard.DiviceStatus_EngineRunning.DName + " - ";
-                    DashDataFill(ref worksheet, ref DAshPDFrowinc, 8, str, "N");
+                    DashDataFill(ref worksheet, ref DAshExcelrowinc, 8, str, "N");
                 }
 
                 FileInfo fi = new FileInfo(Filename);
@@ -268,17 +268,17 @@ namespace CreateFile
             // Moving to a new row resets the column cursor to 1. Calls on the same row then lay
             // their cells left to right: a width of 4 followed by a width of 3 fills columns 1-4,
             // then 5-7.
-            if (DAshPDFrow != row) { DAshPDFrow = row; DAshPDFCol = 1; }
+            if (DAshExcelrow != row) { DAshExcelrow = row; DAshExcelCol = 1; }
             if (heading.ToUpper() == "H")
             {
-                worksheet.Cells[row, DAshPDFCol].Style.Font.Bold = true;
-                worksheet.Cells[row, DAshPDFCol].Style.Font.Italic = true;
-                worksheet.Cells[row, DAshPDFCol].Style.Fill.PatternType = ExcelFillStyle.Solid;
-                worksheet.Cells[row, DAshPDFCol].Style.Fill.BackgroundColor.SetColor(ColorTranslator.FromHtml("#dbeef4"));
-                worksheet.Cells[row, DAshPDFCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
-                worksheet.Cells[row, DAshPDFCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-                worksheet.Cells[row, DAshPDFCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
-                worksheet.Cells[row, DAshPDFCol].Value = val;
+                worksheet.Cells[row, DAshExcelCol].Style.Font.Bold = true;
+                worksheet.Cells[row, DAshExcelCol].Style.Font.Italic = true;
+                worksheet.Cells[row, DAshExcelCol].Style.Fill.PatternType = ExcelFillStyle.Solid;
+                worksheet.Cells[row, DAshExcelCol].Style.Fill.BackgroundColor.SetColor(ColorTranslator.FromHtml("#dbeef4"));
+                worksheet.Cells[row, DAshExcelCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, DAshExcelCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
+                worksheet.Cells[row, DAshExcelCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                worksheet.Cells[row, DAshExcelCol].Value = val;
             }
             else
             {
@@ -289,34 +289,34 @@ namespace CreateFile
                 bool isNumeric = double.TryParse(val, out number);
                 if (isNumeric)
                 {
-                    worksheet.Cells[row, DAshPDFCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-                    worksheet.Cells[row, DAshPDFCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Right;
+                    worksheet.Cells[row, DAshExcelCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
+                    worksheet.Cells[row, DAshExcelCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Right;
                 }
                 else
                 {
-                    worksheet.Cells[row, DAshPDFCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-                    worksheet.Cells[row, DAshPDFCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                    worksheet.Cells[row, DAshExcelCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
+                    worksheet.Cells[row, DAshExcelCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
                 }
-                worksheet.Cells[row, DAshPDFCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
-                worksheet.Cells[row, DAshPDFCol].Value = val;
+                worksheet.Cells[row, DAshExcelCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, DAshExcelCol].Value = val;
             }
             // A width of 1 still goes through Merge, which only covers the single cell.
             if (nocol >= 1)
             {
-                worksheet.Cells[row, DAshPDFCol, row, DAshPDFCol + nocol - 1].Merge = true;
-                worksheet.Cells[row, DAshPDFCol, row, DAshPDFCol + nocol - 1].Style.WrapText = true;
-                worksheet.Cells[row, DAshPDFCol, row, DAshPDFCol + nocol - 1].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, DAshExcelCol, row, DAshExcelCol + nocol - 1].Merge = true;
+                worksheet.Cells[row, DAshExcelCol, row, DAshExcelCol + nocol - 1].Style.WrapText = true;
+                worksheet.Cells[row, DAshExcelCol, row, DAshExcelCol + nocol - 1].Style.Border.BorderAround(ExcelBorderStyle.Thin);
             }
             // With sizerow the block also spans rows down. The row is moved to the last merged row
             // so that the caller's next row++ lands below the block.
             if (sizerow > 0)
             {
-                worksheet.Cells[row, DAshPDFCol, row + sizerow - 1, DAshPDFCol + nocol - 1].Merge = true;
-                worksheet.Cells[row, DAshPDFCol, row + sizerow - 1, DAshPDFCol + nocol - 1].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, DAshExcelCol, row + sizerow - 1, DAshExcelCol + nocol - 1].Merge = true;
+                worksheet.Cells[row, DAshExcelCol, row + sizerow - 1, DAshExcelCol + nocol - 1].Style.Border.BorderAround(ExcelBorderStyle.Thin);
                 // For example, row 1 with sizerow 2 leaves the row at 2.
                 row += sizerow - 1;
             }
-            DAshPDFCol += nocol;
+            DAshExcelCol += nocol;
         }
         #endregion
         #region Setting Data
@@ -1151,15 +1151,15 @@ namespace CreateFile
         /// returned message is the .bin result, so a spreadsheet saved without error still returns
         /// an empty string only if the .bin also succeeds.
         /// </summary>
-        public string SaveDataInPDFFile(EditClass_1_05 _EditSetting, string Filename,Device_detail dl)
+        public string SaveDataInExcelFile(EditClass_1_05 _EditSetting, string Filename,Device_detail dl)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
             string errormessage = "";
             try
             {
                 // Resets the shared column cursor so that the first DataFill starts at column 1.
-                // Otherwise a leftover PDFrow equal to 1 would keep the old column.
-                PDFrow = 0;
+                // Otherwise a leftover Excelrow equal to 1 would keep the old column.
+                Excelrow = 0;
                 ExcelPackage package = new ExcelPackage();
                 package.Workbook.Worksheets.Add("Setting");
                 ExcelWorksheet worksheet = package.Workbook.Worksheets["Setting"];
@@ -1196,7 +1196,7 @@ namespace CreateFile
         /// matches the 10-column section titles. Section titles are inserted between groups, and
         /// the row counter runs on across sections.
         /// </summary>
-        private void DeviceSetingList(ref ExcelWorksheet worksheet, ref int row, EditClass_1_05 _PDFEditSetting)
+        private void DeviceSetingList(ref ExcelWorksheet worksheet, ref int row, EditClass_1_05 _ExcelEditSetting)
         {
             row++;
             DataFill(ref worksheet, ref row, 10, "Controller Setting".ToUpper(), "H");
@@ -1209,185 +1209,185 @@ namespace CreateFile
             // section.
             int counting = 0;
             row++; DataFill(ref worksheet, ref row, 10, "System Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_SYS_PHASES);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CAN_CONN);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_SOL_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_4_20_RANGE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_SENS_OPEN_FUNC);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CT_RATIO);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_RPM_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CONFIG_RELAY1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OL_KW);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OC);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OL_DEALY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_1_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_2_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_3_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_4_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_5_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_6_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_1_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_2_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_3_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_4_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_5_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_6_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MPU_EN_DN);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PULSE_PER_REV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_RPM_SOURCE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_TEST_MODE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PARA_MCB_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FAN_CUR_HIGH);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FAN_CUR_LOW);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FAN_CUR_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_SYS_PHASES);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CAN_CONN);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_SOL_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_4_20_RANGE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_SENS_OPEN_FUNC);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CT_RATIO);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_RPM_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CONFIG_RELAY1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OL_KW);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OC);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OL_DEALY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_1_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_2_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_3_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_4_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_5_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_6_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_1_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_2_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_3_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_4_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_5_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_6_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MPU_EN_DN);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PULSE_PER_REV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_RPM_SOURCE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_TEST_MODE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PARA_MCB_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FAN_CUR_HIGH);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FAN_CUR_LOW);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FAN_CUR_DELAY);
             row++; DataFill(ref worksheet, ref row, 10, "Generator Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_UV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_V_FAIL_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OVER_RPM);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_UNDER_RPM);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_RPM_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_CUR_UNBALANCE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_CUR_UNBAL_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_PICKUP_VOL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_PICKUP_RPM);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_C_DIS_RPM_SOURCE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_C_DIS_LLOP_SW);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_C_DIS_LLOP_SENS);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_C_DIS_ALT_VOL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_SERVICE_HOUR_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_KVA_WARNING_PICKUP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_KVA_WARNING_DROP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_KVA_WARNING_DEALY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CHOKE_PRE_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CHOKE_POST_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PUMP_PRE_START_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_UV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_V_FAIL_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OVER_RPM);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_UNDER_RPM);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_RPM_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_CUR_UNBALANCE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_CUR_UNBAL_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_PICKUP_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_PICKUP_RPM);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_C_DIS_RPM_SOURCE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_C_DIS_LLOP_SW);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_C_DIS_LLOP_SENS);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_C_DIS_ALT_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_SERVICE_HOUR_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_KVA_WARNING_PICKUP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_KVA_WARNING_DROP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_KVA_WARNING_DEALY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CHOKE_PRE_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CHOKE_POST_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PUMP_PRE_START_TIME);
             row++; DataFill(ref worksheet, ref row, 10, "AMF/Mains Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_OV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_UV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_SUP_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_OVER_FREQ);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_UNDER_FREQ);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_FREQ_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_VOL_UNBALANCE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_VOL_UNBAL_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_PH_SEQ_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_RESTORATION_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_WARM_UP_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_OC);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_OC_DEALY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_FAIL_1P_3P);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GCB_MCB);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_RECOOLING_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_MAN_STOP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_OV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_UV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_SUP_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_OVER_FREQ);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_UNDER_FREQ);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_FREQ_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_VOL_UNBALANCE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_VOL_UNBAL_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_PH_SEQ_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_RESTORATION_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_WARM_UP_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_OC);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_OC_DEALY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_FAIL_1P_3P);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GCB_MCB);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_RECOOLING_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_MAN_STOP);
             row++; DataFill(ref worksheet, ref row, 10, "Protection Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_LEVEL_WARN);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_WARN_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_LEVEL_TRIP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_TRIP_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_LOW_TRIP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_TRIP_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_HIGH_TEMP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_OIL_HIGH_TEMP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_OIL_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_1_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_2_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_3_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_4_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_5_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_6_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CHARGING_VOL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CHARGING_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HOOTER_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CRANK_ON_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CRANK_OFF_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_NO_OF_CRANK);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_SOL_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_AUTO_SCROLL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_BL_DIM);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CONTRAST);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_BATT_UNDER_VOL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_BATT_OVER_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_LEVEL_WARN);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_WARN_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_LEVEL_TRIP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_TRIP_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_LOW_TRIP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_TRIP_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_HIGH_TEMP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_OIL_HIGH_TEMP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_OIL_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_1_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_2_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_3_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_4_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_5_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_6_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CHARGING_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CHARGING_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HOOTER_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CRANK_ON_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CRANK_OFF_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_NO_OF_CRANK);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_SOL_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_AUTO_SCROLL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_BL_DIM);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CONTRAST);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_BATT_UNDER_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_BATT_OVER_VOL);
             row++; DataFill(ref worksheet, ref row, 10, "RS-485 Communication Block ".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DEVICE_ID);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_BAUD_RATE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PARITY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_STOP_BIT);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DEVICE_ID);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_BAUD_RATE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PARITY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_STOP_BIT);
         }
         /// <summary>
         /// Same as the 1_05 overload, but for EditClass_1_08 settings and its .bin layout.
         /// </summary>
-        public string SaveDataInPDFFile(EditClass_1_08 _EditSetting, string Filename, Device_detail dl)
+        public string SaveDataInExcelFile(EditClass_1_08 _EditSetting, string Filename, Device_detail dl)
         {
             _UpdateProgressEventHandler(this, new UpdateProgressEventArgs(10));
             string errormessage = "";
             try
             {
-                PDFrow = 0;
+                Excelrow = 0;
                 ExcelPackage package = new ExcelPackage();
                 package.Workbook.Worksheets.Add("Setting");
                 ExcelWorksheet worksheet = package.Workbook.Worksheets["Setting"];
@@ -1416,7 +1416,7 @@ namespace CreateFile
         /// <summary>
         /// Same table as the 1_05 list, with the two priming rows added in the Protection block.
         /// </summary>
-        private void DeviceSetingList(ref ExcelWorksheet worksheet, ref int row, EditClass_1_08 _PDFEditSetting)
+        private void DeviceSetingList(ref ExcelWorksheet worksheet, ref int row, EditClass_1_08 _ExcelEditSetting)
         {
             row++;
             DataFill(ref worksheet, ref row, 10, "Controller Setting".ToUpper(), "H");
@@ -1427,222 +1427,222 @@ namespace CreateFile
             DataFill(ref worksheet, ref row, 1, "Unit", "H");
             int counting = 0;
             row++; DataFill(ref worksheet, ref row, 10, "System Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_SYS_PHASES);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CAN_CONN);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_SOL_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_4_20_RANGE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_R10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_V10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_R10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_V10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_SENSOR_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V2);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V3);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V4);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V5);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V6);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V7);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V8);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V9);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_R10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_V10);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_SENS_OPEN_FUNC);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CT_RATIO);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_RPM_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CONFIG_RELAY1);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OL_KW);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OC);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OL_DEALY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_1_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_2_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_3_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_4_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_5_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_6_TYPE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_1_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_2_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_3_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_4_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_5_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_D_IN_6_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MPU_EN_DN);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PULSE_PER_REV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_RPM_SOURCE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_TEST_MODE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PARA_MCB_POL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FAN_CUR_HIGH);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FAN_CUR_LOW);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FAN_CUR_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_SYS_PHASES);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CAN_CONN);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_SOL_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_4_20_RANGE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_R10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_V10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_R10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_V10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_SENSOR_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V2);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V3);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V4);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V5);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V6);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V7);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V8);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V9);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_R10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_V10);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_SENS_OPEN_FUNC);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CT_RATIO);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_RPM_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CONFIG_RELAY1);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OL_KW);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OC);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OL_DEALY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_1_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_2_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_3_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_4_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_5_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_6_TYPE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_1_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_2_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_3_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_4_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_5_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_D_IN_6_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MPU_EN_DN);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PULSE_PER_REV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_RPM_SOURCE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_TEST_MODE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PARA_MCB_POL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FAN_CUR_HIGH);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FAN_CUR_LOW);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FAN_CUR_DELAY);
             row++; DataFill(ref worksheet, ref row, 10, "Generator Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_UV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_V_FAIL_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_OVER_RPM);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_UNDER_RPM);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_RPM_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_CUR_UNBALANCE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_CUR_UNBAL_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_PICKUP_VOL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_PICKUP_RPM);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_C_DIS_RPM_SOURCE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_C_DIS_LLOP_SW);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_C_DIS_LLOP_SENS);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_C_DIS_ALT_VOL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_SERVICE_HOUR_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_KVA_WARNING_PICKUP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_KVA_WARNING_DROP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_KVA_WARNING_DEALY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CHOKE_PRE_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CHOKE_POST_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PUMP_PRE_START_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_UV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_V_FAIL_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_OVER_RPM);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_UNDER_RPM);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_RPM_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_CUR_UNBALANCE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_CUR_UNBAL_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_PICKUP_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_PICKUP_RPM);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_C_DIS_RPM_SOURCE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_C_DIS_LLOP_SW);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_C_DIS_LLOP_SENS);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_C_DIS_ALT_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_SERVICE_HOUR_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_KVA_WARNING_PICKUP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_KVA_WARNING_DROP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_KVA_WARNING_DEALY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CHOKE_PRE_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CHOKE_POST_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PUMP_PRE_START_TIME);
             row++; DataFill(ref worksheet, ref row, 10, "AMF/Mains Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_OV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_UV);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_SUP_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_OVER_FREQ);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_UNDER_FREQ);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_FREQ_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_VOL_UNBALANCE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_VOL_UNBAL_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_PH_SEQ_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_RESTORATION_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_WARM_UP_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_OC);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_OC_DEALY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_MAINS_FAIL_1P_3P);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GCB_MCB);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_RECOOLING_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_GEN_MAN_STOP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_OV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_UV);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_SUP_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_OVER_FREQ);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_UNDER_FREQ);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_FREQ_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_VOL_UNBALANCE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_VOL_UNBAL_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_PH_SEQ_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_RESTORATION_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_WARM_UP_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_OC);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_OC_DEALY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_MAINS_FAIL_1P_3P);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GCB_MCB);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_RECOOLING_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_GEN_MAN_STOP);
             row++; DataFill(ref worksheet, ref row, 10, "Protection Block".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_LEVEL_WARN);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_WARN_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_LEVEL_TRIP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_TRIP_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_LOW_TRIP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_LLOP_TRIP_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_HIGH_TEMP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HWT_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_OIL_HIGH_TEMP);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_OIL_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_1_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_2_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_3_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_4_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_5_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DIN_6_TIME_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CHARGING_VOL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CHARGING_DELAY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_HOOTER_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CRANK_ON_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CRANK_OFF_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_NO_OF_CRANK);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_FUEL_SOL_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PRIMING_TIME);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PRIMING_PERIOD);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_AUTO_SCROLL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_BL_DIM);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_CONTRAST);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_BATT_UNDER_VOL);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_BATT_OVER_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_LEVEL_WARN);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_WARN_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_LEVEL_TRIP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_TRIP_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_LOW_TRIP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_LLOP_TRIP_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_HIGH_TEMP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HWT_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_OIL_HIGH_TEMP);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_OIL_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_1_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_2_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_3_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_4_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_5_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DIN_6_TIME_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CHARGING_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CHARGING_DELAY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_HOOTER_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CRANK_ON_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CRANK_OFF_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_NO_OF_CRANK);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_FUEL_SOL_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PRIMING_TIME);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PRIMING_PERIOD);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_AUTO_SCROLL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_BL_DIM);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_CONTRAST);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_BATT_UNDER_VOL);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_BATT_OVER_VOL);
             row++; DataFill(ref worksheet, ref row, 10, "RS-485 Communication Block ".ToUpper(), "H");
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_DEVICE_ID);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_BAUD_RATE);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_PARITY);
-            EditFill(ref worksheet, ref row, ref counting, _PDFEditSetting.Edit_STOP_BIT);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_DEVICE_ID);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_BAUD_RATE);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_PARITY);
+            EditFill(ref worksheet, ref row, ref counting, _ExcelEditSetting.Edit_STOP_BIT);
         }
         /// <summary>
         /// Writes one settings row on a new row: a serial number, then the name, the value and the
         /// unit. Together these fill 10 columns.
         /// </summary>
-        public void EditFill(ref ExcelWorksheet worksheet, ref int row, ref int counting, Para_Dis _PDFEditSetting)
+        public void EditFill(ref ExcelWorksheet worksheet, ref int row, ref int counting, Para_Dis _ExcelEditSetting)
         {
             row++;
             DataFill(ref worksheet, ref row, 1, "" + (++counting) + "", "H");
-            DataFill(ref worksheet, ref row, 5, _PDFEditSetting.DName.ToString(), "N");
-            if (_PDFEditSetting.collvalue == null)
+            DataFill(ref worksheet, ref row, 5, _ExcelEditSetting.DName.ToString(), "N");
+            if (_ExcelEditSetting.collvalue == null)
             {
                 // The scaled value 65535 marks a disabled setting. For example, 6553.5 with a div
                 // of 10 gives 65535, which is shown as "Disable".
-                if (_PDFEditSetting.PresentFloat * _PDFEditSetting.div == 65535)
+                if (_ExcelEditSetting.PresentFloat * _ExcelEditSetting.div == 65535)
                     DataFill(ref worksheet, ref row, 3, "Disable", "N");
                 else
                 {
                     // The number of decimals shown comes from the digit count of div. For example,
                     // a div of 100 gives the format "0.00", so 12.5 prints as 12.50. A div of 1 or
                     // less uses the default formatting.
-                    if (_PDFEditSetting.div > 1)
+                    if (_ExcelEditSetting.div > 1)
                     {
-                        string stringNumber = _PDFEditSetting.div.ToString();
+                        string stringNumber = _ExcelEditSetting.div.ToString();
                         string zeros = "0.";
                         for (int i = 0; i < stringNumber.Length - 1; i++)
                             zeros += "0";
-                        DataFill(ref worksheet, ref row, 3, "" + _PDFEditSetting.PresentFloat.ToString(zeros) + "", "N");
+                        DataFill(ref worksheet, ref row, 3, "" + _ExcelEditSetting.PresentFloat.ToString(zeros) + "", "N");
                     }
                     else
-                        DataFill(ref worksheet, ref row, 3, "" + _PDFEditSetting.PresentFloat.ToString() + "", "N");
+                        DataFill(ref worksheet, ref row, 3, "" + _ExcelEditSetting.PresentFloat.ToString() + "", "N");
                 }
             }
             // For list settings the value shown is the list entry at index Presentlong. Both -1
             // and 65535 mean disabled. Any other index must lie within collvalue, or the indexer
             // throws and aborts the report.
-            if (_PDFEditSetting.collvalue != null)
+            if (_ExcelEditSetting.collvalue != null)
             {
-                if (_PDFEditSetting.Presentlong == -1)
+                if (_ExcelEditSetting.Presentlong == -1)
                     DataFill(ref worksheet, ref row, 3, "Disable", "N");
-                else if (_PDFEditSetting.Presentlong == 65535)
+                else if (_ExcelEditSetting.Presentlong == 65535)
                     DataFill(ref worksheet, ref row, 3, "Disable", "N");
                 else
-                    DataFill(ref worksheet, ref row, 3, "" + _PDFEditSetting.collvalue[Convert.ToInt32(_PDFEditSetting.Presentlong)].ToString() + "", "N");
+                    DataFill(ref worksheet, ref row, 3, "" + _ExcelEditSetting.collvalue[Convert.ToInt32(_ExcelEditSetting.Presentlong)].ToString() + "", "N");
             }
-            DataFill(ref worksheet, ref row, 1, "" + _PDFEditSetting.lblUnit.ToString() + "", "N");
+            DataFill(ref worksheet, ref row, 1, "" + _ExcelEditSetting.lblUnit.ToString() + "", "N");
         }
         #endregion
         #region Combine Data
@@ -1659,7 +1659,7 @@ namespace CreateFile
             try
             {
                 // Resets the shared column cursor, as in the settings export.
-                PDFrow = 0;
+                Excelrow = 0;
                 ExcelPackage package = new ExcelPackage();
                 package.Workbook.Worksheets.Add("Combine");
                 ExcelWorksheet worksheet = package.Workbook.Worksheets["Combine"];
@@ -1703,7 +1703,7 @@ namespace CreateFile
             string errormessage = "";
             try
             {
-                PDFrow = 0;
+                Excelrow = 0;
                 ExcelPackage package = new ExcelPackage();
                 package.Workbook.Worksheets.Add("Combine");
                 ExcelWorksheet worksheet = package.Workbook.Worksheets["Combine"];
@@ -1779,12 +1779,12 @@ namespace CreateFile
             DataFill(ref worksheet, ref row, 3, rtc.Time.PresentString.ToUpper(), "H");
         }
         #endregion
-        #region PDF Data
+        #region Excel Data
         /// <summary>
-        /// Shared row and column cursor for every report sheet. Each export resets PDFrow to 0
+        /// Shared row and column cursor for every report sheet. Each export resets Excelrow to 0
         /// first.
         /// </summary>
-        int PDFrow = 0, PDFCol = 0;
+        int Excelrow = 0, ExcelCol = 0;
         /// <summary>
         /// Report version of DashDataFill, with one extra style: "LEFT" writes a plain left-aligned
         /// cell. It follows the same rules for merging, for sizerow and for advancing the column.
@@ -1794,24 +1794,24 @@ namespace CreateFile
         {
             // A change of row resets the column to 1. Cells on the same row are placed after one
             // another in the order of the calls.
-            if (PDFrow != row) { PDFrow = row; PDFCol = 1; }
+            if (Excelrow != row) { Excelrow = row; ExcelCol = 1; }
             if (heading.ToUpper() == "H")
             {
-                worksheet.Cells[row, PDFCol].Style.Font.Bold = true;
-                worksheet.Cells[row, PDFCol].Style.Font.Italic = true;
-                worksheet.Cells[row, PDFCol].Style.Fill.PatternType = ExcelFillStyle.Solid;
-                worksheet.Cells[row, PDFCol].Style.Fill.BackgroundColor.SetColor(ColorTranslator.FromHtml("#dbeef4"));
-                worksheet.Cells[row, PDFCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
-                worksheet.Cells[row, PDFCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-                worksheet.Cells[row, PDFCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
-                worksheet.Cells[row, PDFCol].Value = val;
+                worksheet.Cells[row, ExcelCol].Style.Font.Bold = true;
+                worksheet.Cells[row, ExcelCol].Style.Font.Italic = true;
+                worksheet.Cells[row, ExcelCol].Style.Fill.PatternType = ExcelFillStyle.Solid;
+                worksheet.Cells[row, ExcelCol].Style.Fill.BackgroundColor.SetColor(ColorTranslator.FromHtml("#dbeef4"));
+                worksheet.Cells[row, ExcelCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, ExcelCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
+                worksheet.Cells[row, ExcelCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                worksheet.Cells[row, ExcelCol].Value = val;
             }
             else if (heading.ToUpper() == "LEFT")
             {
-                worksheet.Cells[row, PDFCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-                worksheet.Cells[row, PDFCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
-                worksheet.Cells[row, PDFCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
-                worksheet.Cells[row, PDFCol].Value = val;
+                worksheet.Cells[row, ExcelCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
+                worksheet.Cells[row, ExcelCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
+                worksheet.Cells[row, ExcelCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, ExcelCol].Value = val;
             }
             else
             {
@@ -1821,32 +1821,32 @@ namespace CreateFile
                 bool isNumeric = double.TryParse(val, out number);
                 if (isNumeric)
                 {
-                    worksheet.Cells[row, PDFCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-                    worksheet.Cells[row, PDFCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Right;
+                    worksheet.Cells[row, ExcelCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
+                    worksheet.Cells[row, ExcelCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Right;
                 }
                 else
                 {
-                    worksheet.Cells[row, PDFCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-                    worksheet.Cells[row, PDFCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                    worksheet.Cells[row, ExcelCol].Style.VerticalAlignment = ExcelVerticalAlignment.Center;
+                    worksheet.Cells[row, ExcelCol].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
                 }
-                worksheet.Cells[row, PDFCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
-                worksheet.Cells[row, PDFCol].Value = val;
+                worksheet.Cells[row, ExcelCol].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, ExcelCol].Value = val;
             }
             if (nocol >= 1)
             {
-                worksheet.Cells[row, PDFCol, row, PDFCol + nocol - 1].Merge = true;
-                worksheet.Cells[row, PDFCol, row, PDFCol + nocol - 1].Style.WrapText = true;
-                worksheet.Cells[row, PDFCol, row, PDFCol + nocol - 1].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, ExcelCol, row, ExcelCol + nocol - 1].Merge = true;
+                worksheet.Cells[row, ExcelCol, row, ExcelCol + nocol - 1].Style.WrapText = true;
+                worksheet.Cells[row, ExcelCol, row, ExcelCol + nocol - 1].Style.Border.BorderAround(ExcelBorderStyle.Thin);
             }
             if (sizerow > 0)
             {
-                worksheet.Cells[row, PDFCol, row + sizerow - 1, PDFCol + nocol - 1].Merge = true;
-                worksheet.Cells[row, PDFCol, row + sizerow - 1, PDFCol + nocol - 1].Style.Border.BorderAround(ExcelBorderStyle.Thin);
+                worksheet.Cells[row, ExcelCol, row + sizerow - 1, ExcelCol + nocol - 1].Merge = true;
+                worksheet.Cells[row, ExcelCol, row + sizerow - 1, ExcelCol + nocol - 1].Style.Border.BorderAround(ExcelBorderStyle.Thin);
                 // After a multi-row merge, the row moves to the block's last row so that the
                 // caller's next step lands below it.
                 row += sizerow - 1;
             }
-            PDFCol += nocol;
+            ExcelCol += nocol;
         }
         #endregion
     }

@@ -496,13 +496,13 @@ namespace V_DC_202x_V_1_0
                 // Option 1 is used here to fill _edit1 before saving. Readingbinfile uses 0 to put
                 // loaded values on screen.
                 if (message == "") message = DeviceSetting_1_05(ref _edit1,1);
-                if (message == "") message = _cFile.SaveDataInPDFFile(_edit1, filename,_version.DGC_Currently);
+                if (message == "") message = _cFile.SaveDataInExcelFile(_edit1, filename,_version.DGC_Currently);
             }
             else if (_version.DGC_V_1_08 == 1)
             {
                 Device_parameter.EditClass_1_08 _edit2 = new Device_parameter.EditClass_1_08();
                 if (message == "") message = DeviceSetting_1_08(ref _edit2,1);
-                if (message == "") message = _cFile.SaveDataInPDFFile(_edit2, filename,_version.DGC_Currently);
+                if (message == "") message = _cFile.SaveDataInExcelFile(_edit2, filename,_version.DGC_Currently);
             }
             else
             {
