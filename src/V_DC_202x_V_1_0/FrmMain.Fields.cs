@@ -4,7 +4,7 @@ namespace V_DC_202x_V_1_0
 {
     public partial class FrmMain : Form
     {
-        // The controls that InitializeComponent creates (those not declared in FrmMain1.cs).
+        // The controls that InitializeComponent creates (those not declared in FrmMain.SelectionDisable_1_05.cs).
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripComboBox toolStripComboBox1;
         private System.Windows.Forms.ToolStripTextBox txtsoftwarename;

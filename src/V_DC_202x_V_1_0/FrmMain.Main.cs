@@ -15,8 +15,8 @@ namespace V_DC_202x_V_1_0
     {
         private Device_parameter.version _version = new Device_parameter.version();
         /// <summary>
-        /// Descriptors the tick-box handlers of FrmMain.6.cs lock and free fields through; the
-        /// 1.08 layout, since it holds the priming fields too.
+        /// Descriptors the tick-box handlers of FrmMain.TickBoxesAndFiles.cs lock and free fields
+        /// through; the 1.08 layout, since it holds the priming fields too.
         /// </summary>
         private Device_parameter.EditClass_1_08 _edit_1 = new Device_parameter.EditClass_1_08();
         private CreateFile.CreateFileClass _cFile = new CreateFile.CreateFileClass();
