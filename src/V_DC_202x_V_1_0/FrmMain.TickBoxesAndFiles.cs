@@ -418,7 +418,7 @@ namespace V_DC_202x_V_1_0
             string message = "";
             this.ForStillworking(1);
             Device_parameter.RTC rtc = new Device_parameter.RTC();
-            List<Device_parameter.fault> _flit = new List<Device_parameter.fault>();
+            List<Device_parameter.fault> _faultlist = new List<Device_parameter.fault>();
             List<Device_parameter.Event> _evelist= new List<Device_parameter.Event>();
             if (message == "")
             {
@@ -430,7 +430,7 @@ namespace V_DC_202x_V_1_0
             if (SelOption == 0)
             {
                 if (message == "") message = _UsbClass.RTC_Import(ref rtc);
-                if (message == "") message = _UsbClass.FaultList(ref _flit);
+                if (message == "") message = _UsbClass.FaultList(ref _faultlist);
                 if (message == "") message = _UsbClass.EventList(ref _evelist);
                 // A settings block runs only when its version flag is 1. The settings class, and
                 // so the report layout, depend on the connected controller's version.
@@ -440,13 +440,13 @@ namespace V_DC_202x_V_1_0
                     if (message == "") message = _UsbClass.Setting_Import(ref _edit1);
                     // The spreadsheet is written only after every read has succeeded, so a failed
                     // read never leaves a partial report behind.
-                    if (message == "") message = _cFile.Combineallreport(_edit1, _evelist, _flit, rtc, _version.DGC_Currently, filename);
+                    if (message == "") message = _cFile.Combineallreport(_edit1, _evelist, _faultlist, rtc, _version.DGC_Currently, filename);
                 }
                 if (_version.DGC_V_1_08 == 1)
                 {
                     Device_parameter.EditClass_1_08 _edit2 = new Device_parameter.EditClass_1_08();
                     if (message == "") message = _UsbClass.Setting_Import(ref _edit2);
-                    if (message == "") message = _cFile.Combineallreport(_edit2, _evelist, _flit, rtc, _version.DGC_Currently, filename);
+                    if (message == "") message = _cFile.Combineallreport(_edit2, _evelist, _faultlist, rtc, _version.DGC_Currently, filename);
                 }
                 // The success text is set only when nothing failed, so an error message is never
                 // overwritten.
@@ -458,7 +458,7 @@ namespace V_DC_202x_V_1_0
                 // Half-second pauses sit between RS-485 requests. The USB path runs the same steps
                 // without them.
                 System.Threading.Thread.Sleep(500);
-                if (message == "") message = _Rs485Class.FaultList(ref _flit);
+                if (message == "") message = _Rs485Class.FaultList(ref _faultlist);
                 System.Threading.Thread.Sleep(500);
                 if (message == "") message = _Rs485Class.EventList(ref _evelist);
                 System.Threading.Thread.Sleep(500);
@@ -466,13 +466,13 @@ namespace V_DC_202x_V_1_0
                 {
                     Device_parameter.EditClass_1_05 _edit1 = new Device_parameter.EditClass_1_05();
                     if (message == "") message = _Rs485Class.Setting_Import(ref _edit1);
-                    if (message == "") message = _cFile.Combineallreport(_edit1, _evelist, _flit, rtc, _version.DGC_Currently, filename);
+                    if (message == "") message = _cFile.Combineallreport(_edit1, _evelist, _faultlist, rtc, _version.DGC_Currently, filename);
                 }
                 if (_version.DGC_V_1_08 == 1)
                 {
                     Device_parameter.EditClass_1_08 _edit2 = new Device_parameter.EditClass_1_08();
                     if (message == "") message = _Rs485Class.Setting_Import(ref _edit2);
-                    if (message == "") message = _cFile.Combineallreport(_edit2, _evelist, _flit, rtc, _version.DGC_Currently, filename);
+                    if (message == "") message = _cFile.Combineallreport(_edit2, _evelist, _faultlist, rtc, _version.DGC_Currently, filename);
                 }
                 if (message == "") message = "File Saved in Excel format";
             }
