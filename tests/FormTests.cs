@@ -103,7 +103,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J0_StartShowsTheFormAndTheSoftware()
+        public void StartShowsTheFormAndTheSoftware()
         {
             Assert.True(form.Visible);
             Assert.Equal("Software : DGC_202x Ver_1.0x", Control<ToolStripTextBox>("txtsoftwarename").Text);
@@ -112,7 +112,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J1_LinkPortAndDeviceIdComeFromTheMenu()
+        public void LinkPortAndDeviceIdComeFromTheMenu()
         {
             Link(1, LinkTests.Rs108);
             Assert.Equal(1, Field<int>("SelOption"));
@@ -132,7 +132,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J2_J3_LiveDisplayFillsTheTabAndIsRecorded()
+        public void LiveDisplayFillsTheTabAndIsRecorded()
         {
             Link(0, LinkTests.Usb105);
             string rec = Temp("rec.xlsx");
@@ -152,7 +152,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J4_J5_ImportUploadAndARefusedValue()
+        public void ImportUploadAndARefusedValue()
         {
             Link(1, LinkTests.Rs108);
             Assert.Equal("Successfully Read from Device.", Job("edit_btnImport_Click"));
@@ -170,7 +170,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J6_J7_J8_SaveClearAndOpenTheSettingsFile()
+        public void SaveClearAndOpenTheSettingsFile()
         {
             Link(0, LinkTests.Usb105);
             Job("edit_btnImport_Click");
@@ -192,7 +192,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J9_DisableTickBoxesLockTheirFields()
+        public void DisableTickBoxesLockTheirFields()
         {
             Link(1, LinkTests.Rs105);
             Job("edit_btnImport_Click");
@@ -222,7 +222,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J10_J11_FaultAndEventHistory()
+        public void FaultAndEventHistory()
         {
             Link(1, LinkTests.Rs105);
             Assert.Equal("Fault history read", Job("fault_btnread_Click"));
@@ -236,7 +236,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J12_J13_J14_ClockSetReadAndCleared()
+        public void ClockSetReadAndCleared()
         {
             Link(0, LinkTests.Usb108);
             Assert.StartsWith("Controller clock set to", Job("RTCnPass_btnSystemsettimne_Click"));
@@ -249,7 +249,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J15_PasswordOnlyInRangeAndOnlyOverUsb()
+        public void PasswordOnlyInRangeAndOnlyOverUsb()
         {
             Link(0, LinkTests.Usb108);
             Control<TextBox>("pass_txtPasswordchange").Text = "1000";
@@ -261,7 +261,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J16_OperatingCommandsOverRs485Only()
+        public void OperatingCommandsOverRs485Only()
         {
             Link(0, LinkTests.Usb108);
             Assert.Contains("nothing was sent", Job("op_Engine_Start_Click"));
@@ -276,7 +276,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J17_DeviceDetailsImportAndUpdate()
+        public void DeviceDetailsImportAndUpdate()
         {
             Link(1, LinkTests.Rs108);
             Assert.Equal("Device details read", Job("divconfg_btn_import_Click"));
@@ -292,7 +292,7 @@ namespace DGC.Tests
         }
 
         [Fact]
-        public void J18_J19_ReportThenClose()
+        public void ReportThenClose()
         {
             Link(0, LinkTests.Usb105);
             string file = Temp("report.xlsx");
